@@ -1,0 +1,1910 @@
+namespace AxEModelView
+{
+    using System;
+    using System.ComponentModel;
+    using System.Runtime.InteropServices;
+    using System.Windows.Forms;
+ 
+    
+    [DefaultEvent("OnComponentSelectionNotify"), AxHost.ClsidAttribute("{38ea7638-39d0-44f8-aa3d-e64505b2e6e0}"), DesignTimeVisible(true)]
+    public class AxEModelViewControl : AxHost
+    {
+        
+        private EModelView.IEModelViewControl ocx = null;
+        
+        private AxEModelViewControlEventMulticaster eventMulticaster = null;
+        
+        private ConnectionPointCookie cookie;
+        
+        private _IEModelViewControlEvents_OnComponentSelectionNotifyEventHandler _IEModelViewControlEvents_OnComponentSelectionNotifyEvent;
+        
+        private _IEModelViewControlEvents_OnComponentMouseOverNotifyEventHandler _IEModelViewControlEvents_OnComponentMouseOverNotifyEvent;
+        
+        private _IEModelViewControlEvents_OnFinishedLoadingDocumentEventHandler _IEModelViewControlEvents_OnFinishedLoadingDocumentEvent;
+        
+        private System.EventHandler EModelViewControlEvents_OnFinishedSavingDocumentEvent;
+        
+        private _IEModelViewControlEvents_OnFailedLoadingDocumentEventHandler _IEModelViewControlEvents_OnFailedLoadingDocumentEvent;
+        
+        private _IEModelViewControlEvents_OnFailedSavingDocumentEventHandler _IEModelViewControlEvents_OnFailedSavingDocumentEvent;
+        
+        private _IEModelViewControlEvents_OnFinishedPrintingDocumentEventHandler _IEModelViewControlEvents_OnFinishedPrintingDocumentEvent;
+        
+        private _IEModelViewControlEvents_OnFailedPrintingDocumentEventHandler _IEModelViewControlEvents_OnFailedPrintingDocumentEvent;
+        
+        private System.EventHandler EModelViewControlEvents_OnAnimationsChangedEvent;
+        
+        private _IEModelViewControlEvents_OnComponentSelectionNotify2EventHandler _IEModelViewControlEvents_OnComponentSelectionNotify2Event;
+        
+        private _IEModelViewControlEvents_OnComponentMouseOverNotify2EventHandler _IEModelViewControlEvents_OnComponentMouseOverNotify2Event;
+        
+        private System.EventHandler EModelViewControlEvents_OnStartedAnimationEvent;
+        
+        private System.EventHandler EModelViewControlEvents_OnFinishedAnimationEvent;
+        
+        private System.EventHandler EModelViewControlEvents_OnCameraChangeFinishedEvent;
+        
+        private _IEModelViewControlEvents_OnNamedViewEventHandler _IEModelViewControlEvents_OnNamedViewEvent;
+        
+        private System.EventHandler EModelViewControlEvents_OnPrevNextPlayStartEvent;
+        
+        private System.EventHandler EModelViewControlEvents_OnPrevNextPlayStopEvent;
+        
+        public AxEModelViewControl() : 
+                base("38ea7638-39d0-44f8-aa3d-e64505b2e6e0")
+        {
+        }
+        
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispIdAttribute(1)]
+        public virtual string FileName
+        {
+            get
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("FileName", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.FileName;
+            }
+            set
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("FileName", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.FileName = value;
+            }
+        }
+        
+        [BrowsableAttribute(false), DispIdAttribute(2), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual string UserName
+        {
+            set
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("UserName", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.UserName = value;
+            }
+        }
+        
+        [BrowsableAttribute(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispIdAttribute(3)]
+        public virtual string Password
+        {
+            set
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("Password", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.Password = value;
+            }
+        }
+        
+        [DispIdAttribute(4), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual int SheetCount
+        {
+            get
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("SheetCount", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.SheetCount;
+            }
+        }
+        
+        [DispIdAttribute(6), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual int CurrentSheetIndex
+        {
+            get
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("CurrentSheetIndex", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.CurrentSheetIndex;
+            }
+        }
+        
+        [DispIdAttribute(7), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual int ConfigurationCount
+        {
+            get
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("ConfigurationCount", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.ConfigurationCount;
+            }
+        }
+        
+        [DispIdAttribute(9), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual int EnableFeatures
+        {
+            get
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("EnableFeatures", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.EnableFeatures;
+            }
+            set
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("EnableFeatures", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.EnableFeatures = value;
+            }
+        }
+        
+        [DispIdAttribute(10), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool IsMarkupModified
+        {
+            get
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("IsMarkupModified", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.IsMarkupModified;
+            }
+        }
+        
+        [BrowsableAttribute(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispIdAttribute(11)]
+        public virtual string PostUploadPath
+        {
+            set
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("PostUploadPath", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.PostUploadPath = value;
+            }
+        }
+        
+        [DispIdAttribute(13), BrowsableAttribute(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual EModelView.EMVOperators ViewOperator
+        {
+            set
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("ViewOperator", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.ViewOperator = value;
+            }
+        }
+        
+        [DispIdAttribute(14), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), BrowsableAttribute(false)]
+        public virtual EModelView.EMVViewOrientation ViewOrientation
+        {
+            set
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("ViewOrientation", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.ViewOrientation = value;
+            }
+        }
+        
+        [DispIdAttribute(15), BrowsableAttribute(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual string PageSetupOptions
+        {
+            set
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("PageSetupOptions", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.PageSetupOptions = value;
+            }
+        }
+        
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispIdAttribute(28)]
+        public virtual int CtlWidth
+        {
+            get
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("CtlWidth", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.Width;
+            }
+        }
+        
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispIdAttribute(29)]
+        public virtual int CtlHeight
+        {
+            get
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("CtlHeight", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.Height;
+            }
+        }
+        
+        [DispIdAttribute(35), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual int TooltipCount
+        {
+            get
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("TooltipCount", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.TooltipCount;
+            }
+        }
+        
+        [DispIdAttribute(45), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual int CurrentConfigurationIndex
+        {
+            get
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("CurrentConfigurationIndex", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.CurrentConfigurationIndex;
+            }
+        }
+        
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispIdAttribute(47)]
+        public virtual double SheetWidth
+        {
+            get
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("SheetWidth", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.SheetWidth;
+            }
+        }
+        
+        [DispIdAttribute(48), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual double SheetHeight
+        {
+            get
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("SheetHeight", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.SheetHeight;
+            }
+        }
+        
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispIdAttribute(52)]
+        public virtual string MaterialPropertyName
+        {
+            get
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("MaterialPropertyName", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.MaterialPropertyName;
+            }
+        }
+        
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispIdAttribute(54)]
+        public virtual string BuildNumber
+        {
+            get
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("BuildNumber", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.BuildNumber;
+            }
+        }
+        
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispIdAttribute(55)]
+        public virtual string Version
+        {
+            get
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("Version", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.Version;
+            }
+        }
+        
+        [DispIdAttribute(56), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual int BackgroundColor
+        {
+            get
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("BackgroundColor", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.BackgroundColor;
+            }
+            set
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("BackgroundColor", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.BackgroundColor = value;
+            }
+        }
+        
+        [DispIdAttribute(58), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual int LayerCount
+        {
+            get
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("LayerCount", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.LayerCount;
+            }
+        }
+        
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispIdAttribute(61)]
+        public virtual bool BackgroundColorOverride
+        {
+            get
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("BackgroundColorOverride", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.BackgroundColorOverride;
+            }
+            set
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("BackgroundColorOverride", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.BackgroundColorOverride = value;
+            }
+        }
+        
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispIdAttribute(62)]
+        public virtual bool BackgroundColorGradient
+        {
+            get
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("BackgroundColorGradient", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.BackgroundColorGradient;
+            }
+            set
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("BackgroundColorGradient", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.BackgroundColorGradient = value;
+            }
+        }
+        
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispIdAttribute(63)]
+        public virtual int HighlightColor
+        {
+            get
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("HighlightColor", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.HighlightColor;
+            }
+            set
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("HighlightColor", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.HighlightColor = value;
+            }
+        }
+        
+        [DispIdAttribute(64), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual int PaperColor
+        {
+            get
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("PaperColor", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.PaperColor;
+            }
+            set
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("PaperColor", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.PaperColor = value;
+            }
+        }
+        
+        [DispIdAttribute(65), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool PaperColorOverride
+        {
+            get
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("PaperColorOverride", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.PaperColorOverride;
+            }
+            set
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("PaperColorOverride", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.PaperColorOverride = value;
+            }
+        }
+        
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispIdAttribute(67)]
+        public virtual int SelectedFaceCount
+        {
+            get
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("SelectedFaceCount", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.SelectedFaceCount;
+            }
+        }
+        
+        [DispIdAttribute(79), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual object ViewCamera
+        {
+            get
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("ViewCamera", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.ViewCamera;
+            }
+            set
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("ViewCamera", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.ViewCamera = value;
+            }
+        }
+        
+        [DispIdAttribute(81), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual int AnimationsCount
+        {
+            get
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("AnimationsCount", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.AnimationsCount;
+            }
+        }
+        
+        [DispIdAttribute(83), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual int ActiveAnimation
+        {
+            get
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("ActiveAnimation", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.ActiveAnimation;
+            }
+            set
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("ActiveAnimation", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.ActiveAnimation = value;
+            }
+        }
+        
+        [DispIdAttribute(91), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool IsMeasureEnabled
+        {
+            get
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("IsMeasureEnabled", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.IsMeasureEnabled;
+            }
+        }
+        
+        [DispIdAttribute(95), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual int AlwaysShowWarningWatermark
+        {
+            get
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("AlwaysShowWarningWatermark", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.AlwaysShowWarningWatermark;
+            }
+            set
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("AlwaysShowWarningWatermark", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.AlwaysShowWarningWatermark = value;
+            }
+        }
+        
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispIdAttribute(97)]
+        public virtual string BackgroundImagePath
+        {
+            get
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("BackgroundImagePath", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.BackgroundImagePath;
+            }
+            set
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("BackgroundImagePath", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.BackgroundImagePath = value;
+            }
+        }
+        
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispIdAttribute(98)]
+        public virtual object ActiveViewRectangle
+        {
+            get
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("ActiveViewRectangle", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.ActiveViewRectangle;
+            }
+        }
+        
+        [DispIdAttribute(100), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool StereoEnabled
+        {
+            get
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("StereoEnabled", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.StereoEnabled;
+            }
+            set
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("StereoEnabled", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.StereoEnabled = value;
+            }
+        }
+        
+        [DispIdAttribute(101), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool ShadowsEnabled
+        {
+            get
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("ShadowsEnabled", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.ShadowsEnabled;
+            }
+            set
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("ShadowsEnabled", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.ShadowsEnabled = value;
+            }
+        }
+        
+        [DispIdAttribute(103), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool ShowShadedEdges
+        {
+            get
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("ShowShadedEdges", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.ShowShadedEdges;
+            }
+            set
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("ShowShadedEdges", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.ShowShadedEdges = value;
+            }
+        }
+        
+        [DispIdAttribute(107), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual float StereoSeparation
+        {
+            get
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("StereoSeparation", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.StereoSeparation;
+            }
+            set
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("StereoSeparation", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.StereoSeparation = value;
+            }
+        }
+        
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispIdAttribute(108)]
+        public virtual float StereoFocalLength
+        {
+            get
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("StereoFocalLength", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.StereoFocalLength;
+            }
+            set
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("StereoFocalLength", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.StereoFocalLength = value;
+            }
+        }
+        
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispIdAttribute(109)]
+        public virtual string CameraProjection
+        {
+            get
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("CameraProjection", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.CameraProjection;
+            }
+            set
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("CameraProjection", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.CameraProjection = value;
+            }
+        }
+        
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispIdAttribute(110)]
+        public virtual float CameraNearClip
+        {
+            get
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("CameraNearClip", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.CameraNearClip;
+            }
+            set
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("CameraNearClip", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.CameraNearClip = value;
+            }
+        }
+        
+        [BrowsableAttribute(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispIdAttribute(9997)]
+        public virtual int FullUI
+        {
+            get
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("FullUI", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.FullUI;
+            }
+            set
+            {
+                if ((this.ocx == null))
+                {
+                    throw new AxHost.InvalidActiveXStateException("FullUI", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.FullUI = value;
+            }
+        }
+        
+        public event _IEModelViewControlEvents_OnComponentSelectionNotifyEventHandler OnComponentSelectionNotify
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add
+            {
+                this._IEModelViewControlEvents_OnComponentSelectionNotifyEvent = ((_IEModelViewControlEvents_OnComponentSelectionNotifyEventHandler)(System.Delegate.Combine(this._IEModelViewControlEvents_OnComponentSelectionNotifyEvent, value)));
+            }
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove
+            {
+                this._IEModelViewControlEvents_OnComponentSelectionNotifyEvent = ((_IEModelViewControlEvents_OnComponentSelectionNotifyEventHandler)(System.Delegate.Remove(this._IEModelViewControlEvents_OnComponentSelectionNotifyEvent, value)));
+            }
+        }
+        
+        public event _IEModelViewControlEvents_OnComponentMouseOverNotifyEventHandler OnComponentMouseOverNotify
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add
+            {
+                this._IEModelViewControlEvents_OnComponentMouseOverNotifyEvent = ((_IEModelViewControlEvents_OnComponentMouseOverNotifyEventHandler)(System.Delegate.Combine(this._IEModelViewControlEvents_OnComponentMouseOverNotifyEvent, value)));
+            }
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove
+            {
+                this._IEModelViewControlEvents_OnComponentMouseOverNotifyEvent = ((_IEModelViewControlEvents_OnComponentMouseOverNotifyEventHandler)(System.Delegate.Remove(this._IEModelViewControlEvents_OnComponentMouseOverNotifyEvent, value)));
+            }
+        }
+        
+        public event _IEModelViewControlEvents_OnFinishedLoadingDocumentEventHandler OnFinishedLoadingDocument
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add
+            {
+                this._IEModelViewControlEvents_OnFinishedLoadingDocumentEvent = ((_IEModelViewControlEvents_OnFinishedLoadingDocumentEventHandler)(System.Delegate.Combine(this._IEModelViewControlEvents_OnFinishedLoadingDocumentEvent, value)));
+            }
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove
+            {
+                this._IEModelViewControlEvents_OnFinishedLoadingDocumentEvent = ((_IEModelViewControlEvents_OnFinishedLoadingDocumentEventHandler)(System.Delegate.Remove(this._IEModelViewControlEvents_OnFinishedLoadingDocumentEvent, value)));
+            }
+        }
+        
+        public event System.EventHandler OnFinishedSavingDocument
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add
+            {
+                this.EModelViewControlEvents_OnFinishedSavingDocumentEvent = ((System.EventHandler)(System.Delegate.Combine(this.EModelViewControlEvents_OnFinishedSavingDocumentEvent, value)));
+            }
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.EModelViewControlEvents_OnFinishedSavingDocumentEvent = ((System.EventHandler)(System.Delegate.Remove(this.EModelViewControlEvents_OnFinishedSavingDocumentEvent, value)));
+            }
+        }
+        
+        public event _IEModelViewControlEvents_OnFailedLoadingDocumentEventHandler OnFailedLoadingDocument
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add
+            {
+                this._IEModelViewControlEvents_OnFailedLoadingDocumentEvent = ((_IEModelViewControlEvents_OnFailedLoadingDocumentEventHandler)(System.Delegate.Combine(this._IEModelViewControlEvents_OnFailedLoadingDocumentEvent, value)));
+            }
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove
+            {
+                this._IEModelViewControlEvents_OnFailedLoadingDocumentEvent = ((_IEModelViewControlEvents_OnFailedLoadingDocumentEventHandler)(System.Delegate.Remove(this._IEModelViewControlEvents_OnFailedLoadingDocumentEvent, value)));
+            }
+        }
+        
+        public event _IEModelViewControlEvents_OnFailedSavingDocumentEventHandler OnFailedSavingDocument
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add
+            {
+                this._IEModelViewControlEvents_OnFailedSavingDocumentEvent = ((_IEModelViewControlEvents_OnFailedSavingDocumentEventHandler)(System.Delegate.Combine(this._IEModelViewControlEvents_OnFailedSavingDocumentEvent, value)));
+            }
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove
+            {
+                this._IEModelViewControlEvents_OnFailedSavingDocumentEvent = ((_IEModelViewControlEvents_OnFailedSavingDocumentEventHandler)(System.Delegate.Remove(this._IEModelViewControlEvents_OnFailedSavingDocumentEvent, value)));
+            }
+        }
+        
+        public event _IEModelViewControlEvents_OnFinishedPrintingDocumentEventHandler OnFinishedPrintingDocument
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add
+            {
+                this._IEModelViewControlEvents_OnFinishedPrintingDocumentEvent = ((_IEModelViewControlEvents_OnFinishedPrintingDocumentEventHandler)(System.Delegate.Combine(this._IEModelViewControlEvents_OnFinishedPrintingDocumentEvent, value)));
+            }
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove
+            {
+                this._IEModelViewControlEvents_OnFinishedPrintingDocumentEvent = ((_IEModelViewControlEvents_OnFinishedPrintingDocumentEventHandler)(System.Delegate.Remove(this._IEModelViewControlEvents_OnFinishedPrintingDocumentEvent, value)));
+            }
+        }
+        
+        public event _IEModelViewControlEvents_OnFailedPrintingDocumentEventHandler OnFailedPrintingDocument
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add
+            {
+                this._IEModelViewControlEvents_OnFailedPrintingDocumentEvent = ((_IEModelViewControlEvents_OnFailedPrintingDocumentEventHandler)(System.Delegate.Combine(this._IEModelViewControlEvents_OnFailedPrintingDocumentEvent, value)));
+            }
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove
+            {
+                this._IEModelViewControlEvents_OnFailedPrintingDocumentEvent = ((_IEModelViewControlEvents_OnFailedPrintingDocumentEventHandler)(System.Delegate.Remove(this._IEModelViewControlEvents_OnFailedPrintingDocumentEvent, value)));
+            }
+        }
+        
+        public event System.EventHandler OnAnimationsChanged
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add
+            {
+                this.EModelViewControlEvents_OnAnimationsChangedEvent = ((System.EventHandler)(System.Delegate.Combine(this.EModelViewControlEvents_OnAnimationsChangedEvent, value)));
+            }
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.EModelViewControlEvents_OnAnimationsChangedEvent = ((System.EventHandler)(System.Delegate.Remove(this.EModelViewControlEvents_OnAnimationsChangedEvent, value)));
+            }
+        }
+        
+        public event _IEModelViewControlEvents_OnComponentSelectionNotify2EventHandler OnComponentSelectionNotify2
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add
+            {
+                this._IEModelViewControlEvents_OnComponentSelectionNotify2Event = ((_IEModelViewControlEvents_OnComponentSelectionNotify2EventHandler)(System.Delegate.Combine(this._IEModelViewControlEvents_OnComponentSelectionNotify2Event, value)));
+            }
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove
+            {
+                this._IEModelViewControlEvents_OnComponentSelectionNotify2Event = ((_IEModelViewControlEvents_OnComponentSelectionNotify2EventHandler)(System.Delegate.Remove(this._IEModelViewControlEvents_OnComponentSelectionNotify2Event, value)));
+            }
+        }
+        
+        public event _IEModelViewControlEvents_OnComponentMouseOverNotify2EventHandler OnComponentMouseOverNotify2
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add
+            {
+                this._IEModelViewControlEvents_OnComponentMouseOverNotify2Event = ((_IEModelViewControlEvents_OnComponentMouseOverNotify2EventHandler)(System.Delegate.Combine(this._IEModelViewControlEvents_OnComponentMouseOverNotify2Event, value)));
+            }
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove
+            {
+                this._IEModelViewControlEvents_OnComponentMouseOverNotify2Event = ((_IEModelViewControlEvents_OnComponentMouseOverNotify2EventHandler)(System.Delegate.Remove(this._IEModelViewControlEvents_OnComponentMouseOverNotify2Event, value)));
+            }
+        }
+        
+        public event System.EventHandler OnStartedAnimation
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add
+            {
+                this.EModelViewControlEvents_OnStartedAnimationEvent = ((System.EventHandler)(System.Delegate.Combine(this.EModelViewControlEvents_OnStartedAnimationEvent, value)));
+            }
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.EModelViewControlEvents_OnStartedAnimationEvent = ((System.EventHandler)(System.Delegate.Remove(this.EModelViewControlEvents_OnStartedAnimationEvent, value)));
+            }
+        }
+        
+        public event System.EventHandler OnFinishedAnimation
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add
+            {
+                this.EModelViewControlEvents_OnFinishedAnimationEvent = ((System.EventHandler)(System.Delegate.Combine(this.EModelViewControlEvents_OnFinishedAnimationEvent, value)));
+            }
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.EModelViewControlEvents_OnFinishedAnimationEvent = ((System.EventHandler)(System.Delegate.Remove(this.EModelViewControlEvents_OnFinishedAnimationEvent, value)));
+            }
+        }
+        
+        public event System.EventHandler OnCameraChangeFinished
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add
+            {
+                this.EModelViewControlEvents_OnCameraChangeFinishedEvent = ((System.EventHandler)(System.Delegate.Combine(this.EModelViewControlEvents_OnCameraChangeFinishedEvent, value)));
+            }
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.EModelViewControlEvents_OnCameraChangeFinishedEvent = ((System.EventHandler)(System.Delegate.Remove(this.EModelViewControlEvents_OnCameraChangeFinishedEvent, value)));
+            }
+        }
+        
+        public event _IEModelViewControlEvents_OnNamedViewEventHandler OnNamedView
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add
+            {
+                this._IEModelViewControlEvents_OnNamedViewEvent = ((_IEModelViewControlEvents_OnNamedViewEventHandler)(System.Delegate.Combine(this._IEModelViewControlEvents_OnNamedViewEvent, value)));
+            }
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove
+            {
+                this._IEModelViewControlEvents_OnNamedViewEvent = ((_IEModelViewControlEvents_OnNamedViewEventHandler)(System.Delegate.Remove(this._IEModelViewControlEvents_OnNamedViewEvent, value)));
+            }
+        }
+        
+        public event System.EventHandler OnPrevNextPlayStart
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add
+            {
+                this.EModelViewControlEvents_OnPrevNextPlayStartEvent = ((System.EventHandler)(System.Delegate.Combine(this.EModelViewControlEvents_OnPrevNextPlayStartEvent, value)));
+            }
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.EModelViewControlEvents_OnPrevNextPlayStartEvent = ((System.EventHandler)(System.Delegate.Remove(this.EModelViewControlEvents_OnPrevNextPlayStartEvent, value)));
+            }
+        }
+        
+        public event System.EventHandler OnPrevNextPlayStop
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add
+            {
+                this.EModelViewControlEvents_OnPrevNextPlayStopEvent = ((System.EventHandler)(System.Delegate.Combine(this.EModelViewControlEvents_OnPrevNextPlayStopEvent, value)));
+            }
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.EModelViewControlEvents_OnPrevNextPlayStopEvent = ((System.EventHandler)(System.Delegate.Remove(this.EModelViewControlEvents_OnPrevNextPlayStopEvent, value)));
+            }
+        }
+        
+        public virtual void Show3DPointer(bool show, float startX, float startY, float startZ, float endX, float endY, float endZ)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("Show3DPointer", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            this.ocx.Show3DPointer(show, startX, startY, startZ, endX, endY, endZ);
+        }
+        
+        public virtual object CoCreateInstance(string cLSIDString)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("CoCreateInstance", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            object retval = this.ocx.CoCreateInstance(cLSIDString);
+            return retval;
+        }
+        
+        public virtual string get_AnimationName(int animationIndex)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("get_AnimationName", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            string arrName = this.ocx.get_AnimationName(animationIndex);
+            return arrName;
+        }
+        
+        public virtual void set_AnimationName(int animationIndex, string animationName)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("set_AnimationName", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            this.ocx.set_AnimationName(animationIndex, animationName);
+        }
+        
+        public virtual void DeleteAnimation(int animationIndex)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("DeleteAnimation", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            this.ocx.DeleteAnimation(animationIndex);
+        }
+        
+        public virtual void CreateAnimation(int animationType)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("CreateAnimation", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            this.ocx.CreateAnimation(animationType);
+        }
+        
+        public virtual void CloneAnimation(int animationIndex)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("CloneAnimation", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            this.ocx.CloneAnimation(animationIndex);
+        }
+        
+        public virtual void CreateCosmosArrows(float size, int color, bool pointingIn, int refID)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("CreateCosmosArrows", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            this.ocx.CreateCosmosArrows(size, color, pointingIn, refID);
+        }
+        
+        public virtual void RemoveCosmosArrows()
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("RemoveCosmosArrows", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            this.ocx.RemoveCosmosArrows();
+        }
+        
+        public virtual void CosmosInteractiveMode(bool isOn)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("CosmosInteractiveMode", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            this.ocx.CosmosInteractiveMode(isOn);
+        }
+        
+        public virtual void Print3(bool showDialog, string fileName, bool shaded, bool draftQuality, bool color, EModelView.EMVPrintType printType, double scale, int centerOffsetX, int centerOffsetY)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("Print3", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            this.ocx.Print3(showDialog, fileName, shaded, draftQuality, color, printType, scale, centerOffsetX, centerOffsetY);
+        }
+        
+        public virtual void Print4(bool showDialog, string fileName, bool shaded, bool draftQuality, bool color, EModelView.EMVPrintType printType, double scale, int centerOffsetX, int centerOffsetY, bool printAll, int pageFirst, int pageLast)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("Print4", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            this.ocx.Print4(showDialog, fileName, shaded, draftQuality, color, printType, scale, centerOffsetX, centerOffsetY, printAll, pageFirst, pageLast);
+        }
+        
+        public virtual void ShowFullScreen(bool fullscreen)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("ShowFullScreen", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            this.ocx.ShowFullScreen(fullscreen);
+        }
+        
+        public virtual void Print5(bool showDialog, string fileNameInPrintQueue, bool shaded, bool draftQuality, bool color, EModelView.EMVPrintType printType, double scale, int centerOffsetX, int centerOffsetY, bool printAll, int pageFirst, int pageLast, string printToFileName)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("Print5", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            this.ocx.Print5(showDialog, fileNameInPrintQueue, shaded, draftQuality, color, printType, scale, centerOffsetX, centerOffsetY, printAll, pageFirst, pageLast, printToFileName);
+        }
+        
+        public virtual string get_ComponentConfigurationName(string config, int index)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("get_ComponentConfigurationName", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            string retval = this.ocx.get_ComponentConfigurationName(config, index);
+            return retval;
+        }
+        
+        public virtual object get_ComponentTransform(string componentName)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("get_ComponentTransform", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            object componentTransform = this.ocx.get_ComponentTransform(componentName);
+            return componentTransform;
+        }
+        
+        public virtual void set_ComponentTransform(string componentName, object componentTransform)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("set_ComponentTransform", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            this.ocx.set_ComponentTransform(componentName, componentTransform);
+        }
+        
+        public virtual void SelectByRay(float startX, float startY, float startZ, float directionX, float directionY, float directionZ)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("SelectByRay", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            this.ocx.SelectByRay(startX, startY, startZ, directionX, directionY, directionZ);
+        }
+        
+        public virtual void UpdateScene()
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("UpdateScene", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            this.ocx.UpdateScene();
+        }
+        
+        public virtual string GetSelectedComponentName()
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("GetSelectedComponentName", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            string arrName = this.ocx.GetSelectedComponentName();
+            return arrName;
+        }
+        
+        public virtual string get_LayerName(int layerIndex)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("get_LayerName", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            string layerName = this.ocx.get_LayerName(layerIndex);
+            return layerName;
+        }
+        
+        public virtual bool get_ShowLayer(string layerName)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("get_ShowLayer", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool retval = this.ocx.get_ShowLayer(layerName);
+            return retval;
+        }
+        
+        public virtual void set_ShowLayer(string layerName, bool newVal)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("set_ShowLayer", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            this.ocx.set_ShowLayer(layerName, newVal);
+        }
+        
+        public virtual int get_SelectedFaceID(int index)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("get_SelectedFaceID", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            int retVal = this.ocx.get_SelectedFaceID(index);
+            return retVal;
+        }
+        
+        public virtual int get_SelectedFaceCompID(int index)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("get_SelectedFaceCompID", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            int retVal = this.ocx.get_SelectedFaceCompID(index);
+            return retVal;
+        }
+        
+        public virtual float get_SelectedFaceX(int index)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("get_SelectedFaceX", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            float retVal = ((float)(this.ocx.get_SelectedFaceX(index)));
+            return retVal;
+        }
+        
+        public virtual float get_SelectedFaceY(int index)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("get_SelectedFaceY", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            float retVal = ((float)(this.ocx.get_SelectedFaceY(index)));
+            return retVal;
+        }
+        
+        public virtual float get_SelectedFaceZ(int index)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("get_SelectedFaceZ", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            float retVal = ((float)(this.ocx.get_SelectedFaceZ(index)));
+            return retVal;
+        }
+        
+        public virtual void ClearSelections()
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("ClearSelections", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            this.ocx.ClearSelections();
+        }
+        
+        public virtual int CreateStyle(int color)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("CreateStyle", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            int retStyleID = this.ocx.CreateStyle(color);
+            return retStyleID;
+        }
+        
+        public virtual void SetFaceStyle(int faceID, int compID, int styleID, int ownerID)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("SetFaceStyle", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            this.ocx.SetFaceStyle(faceID, compID, styleID, ownerID);
+        }
+        
+        public virtual void ActivateFaceSelection(bool switchOn)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("ActivateFaceSelection", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            this.ocx.ActivateFaceSelection(switchOn);
+        }
+        
+        public virtual void ShowToolbar(bool show)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("ShowToolbar", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            this.ocx.ShowToolbar(show);
+        }
+        
+        public virtual void EnableHoverStyle(bool enable)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("EnableHoverStyle", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            this.ocx.EnableHoverStyle(enable);
+        }
+        
+        public virtual void SetFaceHoverColor(int color)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("SetFaceHoverColor", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            this.ocx.SetFaceHoverColor(color);
+        }
+        
+        public virtual void ShowTooltip(int tooltipID)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("ShowTooltip", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            this.ocx.ShowTooltip(tooltipID);
+        }
+        
+        public virtual void HideTooltip(int tooltipID)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("HideTooltip", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            this.ocx.HideTooltip(tooltipID);
+        }
+        
+        public virtual void ShowAllTooltips()
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("ShowAllTooltips", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            this.ocx.ShowAllTooltips();
+        }
+        
+        public virtual void HideAllTooltips()
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("HideAllTooltips", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            this.ocx.HideAllTooltips();
+        }
+        
+        public virtual void set_TipTitle(int tooltipID, string tipTitle)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("set_TipTitle", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            this.ocx.set_TipTitle(tooltipID, tipTitle);
+        }
+        
+        public virtual string get_TipTitle(int tooltipID)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("get_TipTitle", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            string tipTitle = this.ocx.get_TipTitle(tooltipID);
+            return tipTitle;
+        }
+        
+        public virtual void set_TipText(int tooltipID, string tipText)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("set_TipText", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            this.ocx.set_TipText(tooltipID, tipText);
+        }
+        
+        public virtual string get_TipText(int tooltipID)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("get_TipText", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            string tipText = this.ocx.get_TipText(tooltipID);
+            return tipText;
+        }
+        
+        public virtual void set_ShowTipAtMousePosition(int tooltipID, bool showAtMousePosition)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("set_ShowTipAtMousePosition", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            this.ocx.set_ShowTipAtMousePosition(tooltipID, showAtMousePosition);
+        }
+        
+        public virtual bool get_ShowTipAtMousePosition(int tooltipID)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("get_ShowTipAtMousePosition", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool showAtMousePosition = this.ocx.get_ShowTipAtMousePosition(tooltipID);
+            return showAtMousePosition;
+        }
+        
+        public virtual void set_TipXCoordinate(int tooltipID, int xCoordinate)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("set_TipXCoordinate", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            this.ocx.set_TipXCoordinate(tooltipID, xCoordinate);
+        }
+        
+        public virtual int get_TipXCoordinate(int tooltipID)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("get_TipXCoordinate", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            int xCoordinate = this.ocx.get_TipXCoordinate(tooltipID);
+            return xCoordinate;
+        }
+        
+        public virtual void set_TipYCoordinate(int tooltipID, int yCoordinate)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("set_TipYCoordinate", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            this.ocx.set_TipYCoordinate(tooltipID, yCoordinate);
+        }
+        
+        public virtual int get_TipYCoordinate(int tooltipID)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("get_TipYCoordinate", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            int yCoordinate = this.ocx.get_TipYCoordinate(tooltipID);
+            return yCoordinate;
+        }
+        
+        public virtual bool get_ViewState(EModelView.EMVViewState state)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("get_ViewState", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool retstate = this.ocx.get_ViewState(state);
+            return retstate;
+        }
+        
+        public virtual void set_ViewState(EModelView.EMVViewState state, bool retval)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("set_ViewState", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            this.ocx.set_ViewState(state, retval);
+        }
+        
+        public virtual bool get_ComponentState(string name, EModelView.EMVComponentState state)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("get_ComponentState", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool retstate = this.ocx.get_ComponentState(name, state);
+            return retstate;
+        }
+        
+        public virtual void set_ComponentState(string name, EModelView.EMVComponentState state, bool retval)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("set_ComponentState", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            this.ocx.set_ComponentState(name, state, retval);
+        }
+        
+        public virtual int get_ComponentCount(string config)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("get_ComponentCount", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            int retCount = this.ocx.get_ComponentCount(config);
+            return retCount;
+        }
+        
+        public virtual string get_ComponentName(string config, int index)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("get_ComponentName", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            string arrName = this.ocx.get_ComponentName(config, index);
+            return arrName;
+        }
+        
+        public virtual int get_TooltipID(int index)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("get_TooltipID", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            int retVal = this.ocx.get_TooltipID(index);
+            return retVal;
+        }
+        
+        public virtual void Print2(bool showDialog, string fileName, bool shaded, bool draftQuality, bool color, EModelView.EMVPrintType scaleToFit)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("Print2", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            this.ocx.Print2(showDialog, fileName, shaded, draftQuality, color, scaleToFit);
+        }
+        
+        public virtual void SetPageSetupOptions(EModelView.EMVPrintOrientation orientation, int paperSize, int paperLength, int paperWidth, int copies, int source, string printer, int topMargin, int bottomMargin, int leftMargin, int rightMargin)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("SetPageSetupOptions", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            this.ocx.SetPageSetupOptions(orientation, paperSize, paperLength, paperWidth, copies, source, printer, topMargin, bottomMargin, leftMargin, rightMargin);
+        }
+        
+        public virtual double get_MassProperty(EModelView.EMVMassProperty property)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("get_MassProperty", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            double retVal = ((double)(this.ocx.get_MassProperty(property)));
+            return retVal;
+        }
+        
+        public virtual void CloseActiveDoc(string commandString)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("CloseActiveDoc", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            this.ocx.CloseActiveDoc(commandString);
+        }
+        
+        public virtual string get_SheetName(int sheetIndex)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("get_SheetName", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            string retName = this.ocx.get_SheetName(sheetIndex);
+            return retName;
+        }
+        
+        public virtual string get_ConfigurationName(int configurationIndex)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("get_ConfigurationName", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            string retName = this.ocx.get_ConfigurationName(configurationIndex);
+            return retName;
+        }
+        
+        public virtual void OpenDoc(string fileName, bool isTemp, bool promptToSave, bool readOnly, string commandString)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("OpenDoc", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            this.ocx.OpenDoc(fileName, isTemp, promptToSave, readOnly, commandString);
+        }
+        
+        public virtual void LoadXMLBuffer(object xMLDoc)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("LoadXMLBuffer", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            this.ocx.LoadXMLBuffer(xMLDoc);
+        }
+        
+        public virtual void Save(string saveName, bool saveAs, string commandString)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("Save", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            this.ocx.Save(saveName, saveAs, commandString);
+        }
+        
+        public virtual void Print(bool showDialogue, string parametersString)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("Print", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            this.ocx.Print(showDialogue, parametersString);
+        }
+        
+        public virtual void ShowConfiguration(int configurationIndex)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("ShowConfiguration", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            this.ocx.ShowConfiguration(configurationIndex);
+        }
+        
+        public virtual void ShowSheet(int sheetIndex)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("ShowSheet", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            this.ocx.ShowSheet(sheetIndex);
+        }
+        
+        public virtual void Animate(EModelView.EMVAnimateAction animating)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("Animate", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            this.ocx.Animate(animating);
+        }
+        
+        public virtual bool get_EnableFeature(EModelView.EMVEnableFeatures feature)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("get_EnableFeature", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool retstate = this.ocx.get_EnableFeature(feature);
+            return retstate;
+        }
+        
+        public virtual void set_EnableFeature(EModelView.EMVEnableFeatures feature, bool newVal)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("set_EnableFeature", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            this.ocx.set_EnableFeature(feature, newVal);
+        }
+        
+        public virtual void ShowHelp()
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("ShowHelp", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            this.ocx.ShowHelp();
+        }
+        
+        public virtual void ShowSend()
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("ShowSend", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            this.ocx.ShowSend();
+        }
+        
+        public virtual void Refresh()
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("Refresh", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            this.ocx.Refresh();
+        }
+        
+        public virtual void OpenMarkupFile(string inFileName)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("OpenMarkupFile", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            this.ocx.OpenMarkupFile(inFileName);
+        }
+        
+        public virtual int CreateTooltip(string tipTitle, string tipText, bool showAtMousePosition, int xCoordinate, int yCoordinate)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("CreateTooltip", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            int tooltipID = this.ocx.CreateTooltip(tipTitle, tipText, showAtMousePosition, xCoordinate, yCoordinate);
+            return tooltipID;
+        }
+        
+        protected override void CreateSink()
+        {
+            try
+            {
+                this.eventMulticaster = new AxEModelViewControlEventMulticaster(this);
+                this.cookie = new AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(EModelView._IEModelViewControlEvents));
+            }
+            catch (System.Exception ex)
+            {
+            }
+        }
+        
+        protected override void DetachSink()
+        {
+            try
+            {
+                this.cookie.Disconnect();
+            }
+            catch (System.Exception ex)
+            {
+            }
+        }
+        
+        protected override void AttachInterfaces()
+        {
+            try
+            {
+                this.ocx = ((EModelView.IEModelViewControl)(this.GetOcx()));
+            }
+            catch (System.Exception ex)
+            {
+            }
+        }
+        
+        internal void RaiseOnOnComponentSelectionNotify(object sender, _IEModelViewControlEvents_OnComponentSelectionNotifyEvent e)
+        {
+            if ((this._IEModelViewControlEvents_OnComponentSelectionNotifyEvent != null))
+            {
+                this._IEModelViewControlEvents_OnComponentSelectionNotifyEvent(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnComponentMouseOverNotify(object sender, _IEModelViewControlEvents_OnComponentMouseOverNotifyEvent e)
+        {
+            if ((this._IEModelViewControlEvents_OnComponentMouseOverNotifyEvent != null))
+            {
+                this._IEModelViewControlEvents_OnComponentMouseOverNotifyEvent(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnFinishedLoadingDocument(object sender, _IEModelViewControlEvents_OnFinishedLoadingDocumentEvent e)
+        {
+            if ((this._IEModelViewControlEvents_OnFinishedLoadingDocumentEvent != null))
+            {
+                this._IEModelViewControlEvents_OnFinishedLoadingDocumentEvent(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnFinishedSavingDocument(object sender, System.EventArgs e)
+        {
+            if ((this.EModelViewControlEvents_OnFinishedSavingDocumentEvent != null))
+            {
+                this.EModelViewControlEvents_OnFinishedSavingDocumentEvent(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnFailedLoadingDocument(object sender, _IEModelViewControlEvents_OnFailedLoadingDocumentEvent e)
+        {
+            if ((this._IEModelViewControlEvents_OnFailedLoadingDocumentEvent != null))
+            {
+                this._IEModelViewControlEvents_OnFailedLoadingDocumentEvent(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnFailedSavingDocument(object sender, _IEModelViewControlEvents_OnFailedSavingDocumentEvent e)
+        {
+            if ((this._IEModelViewControlEvents_OnFailedSavingDocumentEvent != null))
+            {
+                this._IEModelViewControlEvents_OnFailedSavingDocumentEvent(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnFinishedPrintingDocument(object sender, _IEModelViewControlEvents_OnFinishedPrintingDocumentEvent e)
+        {
+            if ((this._IEModelViewControlEvents_OnFinishedPrintingDocumentEvent != null))
+            {
+                this._IEModelViewControlEvents_OnFinishedPrintingDocumentEvent(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnFailedPrintingDocument(object sender, _IEModelViewControlEvents_OnFailedPrintingDocumentEvent e)
+        {
+            if ((this._IEModelViewControlEvents_OnFailedPrintingDocumentEvent != null))
+            {
+                this._IEModelViewControlEvents_OnFailedPrintingDocumentEvent(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnAnimationsChanged(object sender, System.EventArgs e)
+        {
+            if ((this.EModelViewControlEvents_OnAnimationsChangedEvent != null))
+            {
+                this.EModelViewControlEvents_OnAnimationsChangedEvent(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnComponentSelectionNotify2(object sender, _IEModelViewControlEvents_OnComponentSelectionNotify2Event e)
+        {
+            if ((this._IEModelViewControlEvents_OnComponentSelectionNotify2Event != null))
+            {
+                this._IEModelViewControlEvents_OnComponentSelectionNotify2Event(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnComponentMouseOverNotify2(object sender, _IEModelViewControlEvents_OnComponentMouseOverNotify2Event e)
+        {
+            if ((this._IEModelViewControlEvents_OnComponentMouseOverNotify2Event != null))
+            {
+                this._IEModelViewControlEvents_OnComponentMouseOverNotify2Event(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnStartedAnimation(object sender, System.EventArgs e)
+        {
+            if ((this.EModelViewControlEvents_OnStartedAnimationEvent != null))
+            {
+                this.EModelViewControlEvents_OnStartedAnimationEvent(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnFinishedAnimation(object sender, System.EventArgs e)
+        {
+            if ((this.EModelViewControlEvents_OnFinishedAnimationEvent != null))
+            {
+                this.EModelViewControlEvents_OnFinishedAnimationEvent(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnCameraChangeFinished(object sender, System.EventArgs e)
+        {
+            if ((this.EModelViewControlEvents_OnCameraChangeFinishedEvent != null))
+            {
+                this.EModelViewControlEvents_OnCameraChangeFinishedEvent(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnNamedView(object sender, _IEModelViewControlEvents_OnNamedViewEvent e)
+        {
+            if ((this._IEModelViewControlEvents_OnNamedViewEvent != null))
+            {
+                this._IEModelViewControlEvents_OnNamedViewEvent(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnPrevNextPlayStart(object sender, System.EventArgs e)
+        {
+            if ((this.EModelViewControlEvents_OnPrevNextPlayStartEvent != null))
+            {
+                this.EModelViewControlEvents_OnPrevNextPlayStartEvent(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnPrevNextPlayStop(object sender, System.EventArgs e)
+        {
+            if ((this.EModelViewControlEvents_OnPrevNextPlayStopEvent != null))
+            {
+                this.EModelViewControlEvents_OnPrevNextPlayStopEvent(sender, e);
+            }
+        }
+    }
+}
