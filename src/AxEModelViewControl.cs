@@ -1907,4 +1907,290 @@ namespace AxEModelView
             }
         }
     }
+    
+    public delegate void _IEModelViewControlEvents_OnComponentSelectionNotifyEventHandler(object sender, _IEModelViewControlEvents_OnComponentSelectionNotifyEvent e);
+    
+    public class _IEModelViewControlEvents_OnComponentSelectionNotifyEvent
+    {
+        
+        public string componentName;
+        
+        public int xCoordinate;
+        
+        public int yCoordinate;
+        
+        public _IEModelViewControlEvents_OnComponentSelectionNotifyEvent(string componentName, int xCoordinate, int yCoordinate)
+        {
+            this.componentName = componentName;
+            this.xCoordinate = xCoordinate;
+            this.yCoordinate = yCoordinate;
+        }
+    }
+    
+    public delegate void _IEModelViewControlEvents_OnComponentMouseOverNotifyEventHandler(object sender, _IEModelViewControlEvents_OnComponentMouseOverNotifyEvent e);
+    
+    public class _IEModelViewControlEvents_OnComponentMouseOverNotifyEvent
+    {
+        
+        public string componentName;
+        
+        public int xCoordinate;
+        
+        public int yCoordinate;
+        
+        public _IEModelViewControlEvents_OnComponentMouseOverNotifyEvent(string componentName, int xCoordinate, int yCoordinate)
+        {
+            this.componentName = componentName;
+            this.xCoordinate = xCoordinate;
+            this.yCoordinate = yCoordinate;
+        }
+    }
+    
+    public delegate void _IEModelViewControlEvents_OnFinishedLoadingDocumentEventHandler(object sender, _IEModelViewControlEvents_OnFinishedLoadingDocumentEvent e);
+    
+    public class _IEModelViewControlEvents_OnFinishedLoadingDocumentEvent
+    {
+        
+        public string fileName;
+        
+        public _IEModelViewControlEvents_OnFinishedLoadingDocumentEvent(string fileName)
+        {
+            this.fileName = fileName;
+        }
+    }
+    
+    public delegate void _IEModelViewControlEvents_OnFailedLoadingDocumentEventHandler(object sender, _IEModelViewControlEvents_OnFailedLoadingDocumentEvent e);
+    
+    public class _IEModelViewControlEvents_OnFailedLoadingDocumentEvent
+    {
+        
+        public string fileName;
+        
+        public int errorCode;
+        
+        public string errorString;
+        
+        public _IEModelViewControlEvents_OnFailedLoadingDocumentEvent(string fileName, int errorCode, string errorString)
+        {
+            this.fileName = fileName;
+            this.errorCode = errorCode;
+            this.errorString = errorString;
+        }
+    }
+    
+    public delegate void _IEModelViewControlEvents_OnFailedSavingDocumentEventHandler(object sender, _IEModelViewControlEvents_OnFailedSavingDocumentEvent e);
+    
+    public class _IEModelViewControlEvents_OnFailedSavingDocumentEvent
+    {
+        
+        public string fileName;
+        
+        public int errorCode;
+        
+        public string errorString;
+        
+        public _IEModelViewControlEvents_OnFailedSavingDocumentEvent(string fileName, int errorCode, string errorString)
+        {
+            this.fileName = fileName;
+            this.errorCode = errorCode;
+            this.errorString = errorString;
+        }
+    }
+    
+    public delegate void _IEModelViewControlEvents_OnFinishedPrintingDocumentEventHandler(object sender, _IEModelViewControlEvents_OnFinishedPrintingDocumentEvent e);
+    
+    public class _IEModelViewControlEvents_OnFinishedPrintingDocumentEvent
+    {
+        
+        public string printJobName;
+        
+        public _IEModelViewControlEvents_OnFinishedPrintingDocumentEvent(string printJobName)
+        {
+            this.printJobName = printJobName;
+        }
+    }
+    
+    public delegate void _IEModelViewControlEvents_OnFailedPrintingDocumentEventHandler(object sender, _IEModelViewControlEvents_OnFailedPrintingDocumentEvent e);
+    
+    public class _IEModelViewControlEvents_OnFailedPrintingDocumentEvent
+    {
+        
+        public string printJobName;
+        
+        public _IEModelViewControlEvents_OnFailedPrintingDocumentEvent(string printJobName)
+        {
+            this.printJobName = printJobName;
+        }
+    }
+    
+    public delegate void _IEModelViewControlEvents_OnComponentSelectionNotify2EventHandler(object sender, _IEModelViewControlEvents_OnComponentSelectionNotify2Event e);
+    
+    public class _IEModelViewControlEvents_OnComponentSelectionNotify2Event
+    {
+        
+        public string componentName;
+        
+        public string componentConfigName;
+        
+        public int xCoordinate;
+        
+        public int yCoordinate;
+        
+        public _IEModelViewControlEvents_OnComponentSelectionNotify2Event(string componentName, string componentConfigName, int xCoordinate, int yCoordinate)
+        {
+            this.componentName = componentName;
+            this.componentConfigName = componentConfigName;
+            this.xCoordinate = xCoordinate;
+            this.yCoordinate = yCoordinate;
+        }
+    }
+    
+    public delegate void _IEModelViewControlEvents_OnComponentMouseOverNotify2EventHandler(object sender, _IEModelViewControlEvents_OnComponentMouseOverNotify2Event e);
+    
+    public class _IEModelViewControlEvents_OnComponentMouseOverNotify2Event
+    {
+        
+        public string componentName;
+        
+        public string componentConfigName;
+        
+        public int xCoordinate;
+        
+        public int yCoordinate;
+        
+        public _IEModelViewControlEvents_OnComponentMouseOverNotify2Event(string componentName, string componentConfigName, int xCoordinate, int yCoordinate)
+        {
+            this.componentName = componentName;
+            this.componentConfigName = componentConfigName;
+            this.xCoordinate = xCoordinate;
+            this.yCoordinate = yCoordinate;
+        }
+    }
+    
+    public delegate void _IEModelViewControlEvents_OnNamedViewEventHandler(object sender, _IEModelViewControlEvents_OnNamedViewEvent e);
+    
+    public class _IEModelViewControlEvents_OnNamedViewEvent
+    {
+        
+        public int namedViewId;
+        
+        public _IEModelViewControlEvents_OnNamedViewEvent(int namedViewId)
+        {
+            this.namedViewId = namedViewId;
+        }
+    }
+    
+    [ClassInterface(ClassInterfaceType.None)]
+    public class AxEModelViewControlEventMulticaster : EModelView._IEModelViewControlEvents
+    {
+        
+        private AxEModelViewControl parent;
+        
+        public AxEModelViewControlEventMulticaster(AxEModelViewControl parent)
+        {
+            this.parent = parent;
+        }
+        
+        public virtual void OnComponentSelectionNotify(string componentName, int xCoordinate, int yCoordinate)
+        {
+            _IEModelViewControlEvents_OnComponentSelectionNotifyEvent onComponentSelectionNotifyEvent = new _IEModelViewControlEvents_OnComponentSelectionNotifyEvent(componentName, xCoordinate, yCoordinate);
+            this.parent.RaiseOnOnComponentSelectionNotify(this.parent, onComponentSelectionNotifyEvent);
+        }
+        
+        public virtual void OnComponentMouseOverNotify(string componentName, int xCoordinate, int yCoordinate)
+        {
+            _IEModelViewControlEvents_OnComponentMouseOverNotifyEvent onComponentMouseOverNotifyEvent = new _IEModelViewControlEvents_OnComponentMouseOverNotifyEvent(componentName, xCoordinate, yCoordinate);
+            this.parent.RaiseOnOnComponentMouseOverNotify(this.parent, onComponentMouseOverNotifyEvent);
+        }
+        
+        public virtual void OnFinishedLoadingDocument(string fileName)
+        {
+            _IEModelViewControlEvents_OnFinishedLoadingDocumentEvent onFinishedLoadingDocumentEvent = new _IEModelViewControlEvents_OnFinishedLoadingDocumentEvent(fileName);
+            this.parent.RaiseOnOnFinishedLoadingDocument(this.parent, onFinishedLoadingDocumentEvent);
+        }
+        
+        public virtual void OnFinishedSavingDocument()
+        {
+            System.EventArgs onFinishedSavingDocumentEvent = new System.EventArgs();
+            this.parent.RaiseOnOnFinishedSavingDocument(this.parent, onFinishedSavingDocumentEvent);
+        }
+        
+        public virtual void OnFailedLoadingDocument(string fileName, int errorCode, string errorString)
+        {
+            _IEModelViewControlEvents_OnFailedLoadingDocumentEvent onFailedLoadingDocumentEvent = new _IEModelViewControlEvents_OnFailedLoadingDocumentEvent(fileName, errorCode, errorString);
+            this.parent.RaiseOnOnFailedLoadingDocument(this.parent, onFailedLoadingDocumentEvent);
+        }
+        
+        public virtual void OnFailedSavingDocument(string fileName, int errorCode, string errorString)
+        {
+            _IEModelViewControlEvents_OnFailedSavingDocumentEvent onFailedSavingDocumentEvent = new _IEModelViewControlEvents_OnFailedSavingDocumentEvent(fileName, errorCode, errorString);
+            this.parent.RaiseOnOnFailedSavingDocument(this.parent, onFailedSavingDocumentEvent);
+        }
+        
+        public virtual void OnFinishedPrintingDocument(string printJobName)
+        {
+            _IEModelViewControlEvents_OnFinishedPrintingDocumentEvent onFinishedPrintingDocumentEvent = new _IEModelViewControlEvents_OnFinishedPrintingDocumentEvent(printJobName);
+            this.parent.RaiseOnOnFinishedPrintingDocument(this.parent, onFinishedPrintingDocumentEvent);
+        }
+        
+        public virtual void OnFailedPrintingDocument(string printJobName)
+        {
+            _IEModelViewControlEvents_OnFailedPrintingDocumentEvent onFailedPrintingDocumentEvent = new _IEModelViewControlEvents_OnFailedPrintingDocumentEvent(printJobName);
+            this.parent.RaiseOnOnFailedPrintingDocument(this.parent, onFailedPrintingDocumentEvent);
+        }
+        
+        public virtual void OnAnimationsChanged()
+        {
+            System.EventArgs onAnimationsChangedEvent = new System.EventArgs();
+            this.parent.RaiseOnOnAnimationsChanged(this.parent, onAnimationsChangedEvent);
+        }
+        
+        public virtual void OnComponentSelectionNotify2(string componentName, string componentConfigName, int xCoordinate, int yCoordinate)
+        {
+            _IEModelViewControlEvents_OnComponentSelectionNotify2Event onComponentSelectionNotify2Event = new _IEModelViewControlEvents_OnComponentSelectionNotify2Event(componentName, componentConfigName, xCoordinate, yCoordinate);
+            this.parent.RaiseOnOnComponentSelectionNotify2(this.parent, onComponentSelectionNotify2Event);
+        }
+        
+        public virtual void OnComponentMouseOverNotify2(string componentName, string componentConfigName, int xCoordinate, int yCoordinate)
+        {
+            _IEModelViewControlEvents_OnComponentMouseOverNotify2Event onComponentMouseOverNotify2Event = new _IEModelViewControlEvents_OnComponentMouseOverNotify2Event(componentName, componentConfigName, xCoordinate, yCoordinate);
+            this.parent.RaiseOnOnComponentMouseOverNotify2(this.parent, onComponentMouseOverNotify2Event);
+        }
+        
+        public virtual void OnStartedAnimation()
+        {
+            System.EventArgs onStartedAnimationEvent = new System.EventArgs();
+            this.parent.RaiseOnOnStartedAnimation(this.parent, onStartedAnimationEvent);
+        }
+        
+        public virtual void OnFinishedAnimation()
+        {
+            System.EventArgs onFinishedAnimationEvent = new System.EventArgs();
+            this.parent.RaiseOnOnFinishedAnimation(this.parent, onFinishedAnimationEvent);
+        }
+        
+        public virtual void OnCameraChangeFinished()
+        {
+            System.EventArgs onCameraChangeFinishedEvent = new System.EventArgs();
+            this.parent.RaiseOnOnCameraChangeFinished(this.parent, onCameraChangeFinishedEvent);
+        }
+        
+        public virtual void OnNamedView(int namedViewId)
+        {
+            _IEModelViewControlEvents_OnNamedViewEvent onNamedViewEvent = new _IEModelViewControlEvents_OnNamedViewEvent(namedViewId);
+            this.parent.RaiseOnOnNamedView(this.parent, onNamedViewEvent);
+        }
+        
+        public virtual void OnPrevNextPlayStart()
+        {
+            System.EventArgs onPrevNextPlayStartEvent = new System.EventArgs();
+            this.parent.RaiseOnOnPrevNextPlayStart(this.parent, onPrevNextPlayStartEvent);
+        }
+        
+        public virtual void OnPrevNextPlayStop()
+        {
+            System.EventArgs onPrevNextPlayStopEvent = new System.EventArgs();
+            this.parent.RaiseOnOnPrevNextPlayStop(this.parent, onPrevNextPlayStopEvent);
+        }
+    }
 }
