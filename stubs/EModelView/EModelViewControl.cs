@@ -195,14 +195,14 @@ namespace EModelView
 
         public bool get_ComponentState(string name, EMVComponentState state)
         {
-            return this.Named(name).Any(c => (State(c) & (int)state) == (int)state);
+            return this.Named(name).Any(c => HasBits(State(c), (int)state));
         }
 
         public void set_ComponentState(string name, EMVComponentState state, bool retval)
         {
             foreach (var component in this.Named(name))
             {
-                component.SetAttributeValue("state", retval ? State(component) | (int)state : State(component) & ~(int)state);
+                component.SetAttributeValue("state", WithBits(State(component), (int)state, retval));
             }
         }
 
@@ -440,12 +440,12 @@ namespace EModelView
 
         public bool get_ViewState(EMVViewState state)
         {
-            return (this.viewState & (int)state) == (int)state;
+            return HasBits(this.viewState, (int)state);
         }
 
         public void set_ViewState(EMVViewState state, bool retval)
         {
-            this.viewState = retval ? this.viewState | (int)state : this.viewState & ~(int)state;
+            this.viewState = WithBits(this.viewState, (int)state, retval);
         }
 
         public string CameraProjection { get; set; } = "Orthographic";
@@ -532,12 +532,12 @@ namespace EModelView
 
         public bool get_EnableFeature(EMVEnableFeatures feature)
         {
-            return (this.EnableFeatures & (int)feature) == (int)feature;
+            return HasBits(this.EnableFeatures, (int)feature);
         }
 
         public void set_EnableFeature(EMVEnableFeatures feature, bool newVal)
         {
-            this.EnableFeatures = newVal ? this.EnableFeatures | (int)feature : this.EnableFeatures & ~(int)feature;
+            this.EnableFeatures = WithBits(this.EnableFeatures, (int)feature, newVal);
         }
 
         public bool ToolbarShown { get; private set; }
@@ -736,6 +736,16 @@ namespace EModelView
         private static int State(XElement component)
         {
             return (int?)component.Attribute("state") ?? 0;
+        }
+
+        private static bool HasBits(int bits, int mask)
+        {
+            return (bits & mask) == mask;
+        }
+
+        private static int WithBits(int bits, int mask, bool on)
+        {
+            return on ? bits | mask : bits & ~mask;
         }
 
         private static double[] Numbers(XAttribute attribute)
