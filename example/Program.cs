@@ -1,0 +1,52 @@
+using System;
+using System.Windows.Forms;
+using AxEModelView;
+
+namespace AxEModelView.Example
+{
+    // Hosts the viewer on a form, opens the file named on the command line and prints what the viewer reports.
+    public static class Program
+    {
+        [STAThread]
+        public static void Main(string[] args)
+        {
+            var form = new Form { Text = "AxEModelView example" };
+            var viewer = new AxEModelViewControl { Dock = DockStyle.Fill };
+            form.Controls.Add(viewer);
+            viewer.OnFinishedLoadingDocument += (s, e) => PrintDocument(viewer, e.fileName);
+            viewer.OnFailedLoadingDocument += (s, e) => Console.WriteLine($"Failed to load {e.fileName}: {e.errorString} (0x{e.errorCode:X8})");
+            viewer.OnComponentMouseOverNotify2 += (s, e) => Console.WriteLine($"Pointing at {e.componentName} ({e.componentConfigName}) at {e.xCoordinate}, {e.yCoordinate}");
+            viewer.OnComponentSelectionNotify2 += (s, e) => Console.WriteLine($"Clicked {e.componentName} ({e.componentConfigName}) at {e.xCoordinate}, {e.yCoordinate}");
+            form.Shown += (s, e) => viewer.OpenDoc(args[0], false, false, false, "");
+            Application.Run(form);
+        }
+
+        private static void PrintDocument(AxEModelViewControl viewer, string fileName)
+        {
+            Console.WriteLine($"Loaded {fileName}");
+            Console.WriteLine($"Sheets: {viewer.SheetCount}");
+            for (int i = 0; i < viewer.SheetCount; i++)
+            {
+                Console.WriteLine($"  {viewer.get_SheetName(i)}");
+            }
+
+            Console.WriteLine($"Configurations: {viewer.ConfigurationCount}");
+            for (int i = 0; i < viewer.ConfigurationCount; i++)
+            {
+                Console.WriteLine($"  {viewer.get_ConfigurationName(i)}");
+            }
+
+            Console.WriteLine($"Components: {viewer.get_ComponentCount("")}");
+            for (int i = 0; i < viewer.get_ComponentCount(""); i++)
+            {
+                Console.WriteLine($"  {viewer.get_ComponentName("", i)}");
+            }
+
+            Console.WriteLine($"Layers: {viewer.LayerCount}");
+            for (int i = 0; i < viewer.LayerCount; i++)
+            {
+                Console.WriteLine($"  {viewer.get_LayerName(i)}");
+            }
+        }
+    }
+}
