@@ -24,28 +24,18 @@ namespace AxEModelView.Example
         private static void PrintDocument(AxEModelViewControl viewer, string fileName)
         {
             Console.WriteLine($"Loaded {fileName}");
-            Console.WriteLine($"Sheets: {viewer.SheetCount}");
-            for (int i = 0; i < viewer.SheetCount; i++)
-            {
-                Console.WriteLine($"  {viewer.get_SheetName(i)}");
-            }
+            PrintNames("Sheets", viewer.SheetCount, viewer.get_SheetName);
+            PrintNames("Configurations", viewer.ConfigurationCount, viewer.get_ConfigurationName);
+            PrintNames("Components", viewer.get_ComponentCount(""), i => viewer.get_ComponentName("", i));
+            PrintNames("Layers", viewer.LayerCount, viewer.get_LayerName);
+        }
 
-            Console.WriteLine($"Configurations: {viewer.ConfigurationCount}");
-            for (int i = 0; i < viewer.ConfigurationCount; i++)
+        private static void PrintNames(string title, int count, Func<int, string> name)
+        {
+            Console.WriteLine($"{title}: {count}");
+            for (int i = 0; i < count; i++)
             {
-                Console.WriteLine($"  {viewer.get_ConfigurationName(i)}");
-            }
-
-            Console.WriteLine($"Components: {viewer.get_ComponentCount("")}");
-            for (int i = 0; i < viewer.get_ComponentCount(""); i++)
-            {
-                Console.WriteLine($"  {viewer.get_ComponentName("", i)}");
-            }
-
-            Console.WriteLine($"Layers: {viewer.LayerCount}");
-            for (int i = 0; i < viewer.LayerCount; i++)
-            {
-                Console.WriteLine($"  {viewer.get_LayerName(i)}");
+                Console.WriteLine($"  {name(i)}");
             }
         }
     }
