@@ -17,7 +17,10 @@ namespace AxEModelView.Example
             viewer.OnFailedLoadingDocument += (s, e) => Console.WriteLine($"Failed to load {e.fileName}: {e.errorString} (0x{e.errorCode:X8})");
             viewer.OnComponentMouseOverNotify2 += (s, e) => Console.WriteLine($"Pointing at {e.componentName} ({e.componentConfigName}) at {e.xCoordinate}, {e.yCoordinate}");
             viewer.OnComponentSelectionNotify2 += (s, e) => Console.WriteLine($"Clicked {e.componentName} ({e.componentConfigName}) at {e.xCoordinate}, {e.yCoordinate}");
-            form.Shown += (s, e) => viewer.OpenDoc(args[0], false, false, false, "");
+            if (args.Length > 0)
+            {
+                form.Shown += (s, e) => viewer.OpenDoc(args[0], false, false, false, "");
+            }
             Application.Run(form);
         }
 
