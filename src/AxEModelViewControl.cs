@@ -1040,8 +1040,7 @@ namespace AxEModelView
             {
                 throw new AxHost.InvalidActiveXStateException("CoCreateInstance", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object retval = this.ocx.CoCreateInstance(cLSIDString);
-            return retval;
+            return this.ocx.CoCreateInstance(cLSIDString);
         }
         
         public virtual string get_AnimationName(int animationIndex)
@@ -1050,8 +1049,7 @@ namespace AxEModelView
             {
                 throw new AxHost.InvalidActiveXStateException("get_AnimationName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string arrName = this.ocx.get_AnimationName(animationIndex);
-            return arrName;
+            return this.ocx.get_AnimationName(animationIndex);
         }
         
         public virtual void set_AnimationName(int animationIndex, string animationName)
@@ -1159,8 +1157,7 @@ namespace AxEModelView
             {
                 throw new AxHost.InvalidActiveXStateException("get_ComponentConfigurationName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retval = this.ocx.get_ComponentConfigurationName(config, index);
-            return retval;
+            return this.ocx.get_ComponentConfigurationName(config, index);
         }
         
         public virtual object get_ComponentTransform(string componentName)
@@ -1169,8 +1166,7 @@ namespace AxEModelView
             {
                 throw new AxHost.InvalidActiveXStateException("get_ComponentTransform", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object componentTransform = this.ocx.get_ComponentTransform(componentName);
-            return componentTransform;
+            return this.ocx.get_ComponentTransform(componentName);
         }
         
         public virtual void set_ComponentTransform(string componentName, object componentTransform)
@@ -1206,8 +1202,7 @@ namespace AxEModelView
             {
                 throw new AxHost.InvalidActiveXStateException("GetSelectedComponentName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string arrName = this.ocx.GetSelectedComponentName();
-            return arrName;
+            return this.ocx.GetSelectedComponentName();
         }
         
         public virtual string get_LayerName(int layerIndex)
@@ -1216,8 +1211,7 @@ namespace AxEModelView
             {
                 throw new AxHost.InvalidActiveXStateException("get_LayerName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string layerName = this.ocx.get_LayerName(layerIndex);
-            return layerName;
+            return this.ocx.get_LayerName(layerIndex);
         }
         
         public virtual bool get_ShowLayer(string layerName)
@@ -1226,8 +1220,7 @@ namespace AxEModelView
             {
                 throw new AxHost.InvalidActiveXStateException("get_ShowLayer", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retval = this.ocx.get_ShowLayer(layerName);
-            return retval;
+            return this.ocx.get_ShowLayer(layerName);
         }
         
         public virtual void set_ShowLayer(string layerName, bool newVal)
@@ -1245,8 +1238,7 @@ namespace AxEModelView
             {
                 throw new AxHost.InvalidActiveXStateException("get_SelectedFaceID", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.get_SelectedFaceID(index);
-            return retVal;
+            return this.ocx.get_SelectedFaceID(index);
         }
         
         public virtual int get_SelectedFaceCompID(int index)
@@ -1255,8 +1247,7 @@ namespace AxEModelView
             {
                 throw new AxHost.InvalidActiveXStateException("get_SelectedFaceCompID", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.get_SelectedFaceCompID(index);
-            return retVal;
+            return this.ocx.get_SelectedFaceCompID(index);
         }
         
         public virtual float get_SelectedFaceX(int index)
@@ -1265,8 +1256,7 @@ namespace AxEModelView
             {
                 throw new AxHost.InvalidActiveXStateException("get_SelectedFaceX", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            float retVal = ((float)(this.ocx.get_SelectedFaceX(index)));
-            return retVal;
+            return this.ocx.get_SelectedFaceX(index);
         }
         
         public virtual float get_SelectedFaceY(int index)
@@ -1275,8 +1265,7 @@ namespace AxEModelView
             {
                 throw new AxHost.InvalidActiveXStateException("get_SelectedFaceY", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            float retVal = ((float)(this.ocx.get_SelectedFaceY(index)));
-            return retVal;
+            return this.ocx.get_SelectedFaceY(index);
         }
         
         public virtual float get_SelectedFaceZ(int index)
@@ -1285,8 +1274,7 @@ namespace AxEModelView
             {
                 throw new AxHost.InvalidActiveXStateException("get_SelectedFaceZ", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            float retVal = ((float)(this.ocx.get_SelectedFaceZ(index)));
-            return retVal;
+            return this.ocx.get_SelectedFaceZ(index);
         }
         
         public virtual void ClearSelections()
@@ -1304,8 +1292,7 @@ namespace AxEModelView
             {
                 throw new AxHost.InvalidActiveXStateException("CreateStyle", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retStyleID = this.ocx.CreateStyle(color);
-            return retStyleID;
+            return this.ocx.CreateStyle(color);
         }
         
         public virtual void SetFaceStyle(int faceID, int compID, int styleID, int ownerID)
@@ -1404,8 +1391,7 @@ namespace AxEModelView
             {
                 throw new AxHost.InvalidActiveXStateException("get_TipTitle", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string tipTitle = this.ocx.get_TipTitle(tooltipID);
-            return tipTitle;
+            return this.ocx.get_TipTitle(tooltipID);
         }
         
         public virtual void set_TipText(int tooltipID, string tipText)
@@ -1423,8 +1409,7 @@ namespace AxEModelView
             {
                 throw new AxHost.InvalidActiveXStateException("get_TipText", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string tipText = this.ocx.get_TipText(tooltipID);
-            return tipText;
+            return this.ocx.get_TipText(tooltipID);
         }
         
         public virtual void set_ShowTipAtMousePosition(int tooltipID, bool showAtMousePosition)
@@ -1442,8 +1427,7 @@ namespace AxEModelView
             {
                 throw new AxHost.InvalidActiveXStateException("get_ShowTipAtMousePosition", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool showAtMousePosition = this.ocx.get_ShowTipAtMousePosition(tooltipID);
-            return showAtMousePosition;
+            return this.ocx.get_ShowTipAtMousePosition(tooltipID);
         }
         
         public virtual void set_TipXCoordinate(int tooltipID, int xCoordinate)
@@ -1461,8 +1445,7 @@ namespace AxEModelView
             {
                 throw new AxHost.InvalidActiveXStateException("get_TipXCoordinate", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int xCoordinate = this.ocx.get_TipXCoordinate(tooltipID);
-            return xCoordinate;
+            return this.ocx.get_TipXCoordinate(tooltipID);
         }
         
         public virtual void set_TipYCoordinate(int tooltipID, int yCoordinate)
@@ -1480,8 +1463,7 @@ namespace AxEModelView
             {
                 throw new AxHost.InvalidActiveXStateException("get_TipYCoordinate", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int yCoordinate = this.ocx.get_TipYCoordinate(tooltipID);
-            return yCoordinate;
+            return this.ocx.get_TipYCoordinate(tooltipID);
         }
         
         public virtual bool get_ViewState(EModelView.EMVViewState state)
@@ -1490,8 +1472,7 @@ namespace AxEModelView
             {
                 throw new AxHost.InvalidActiveXStateException("get_ViewState", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retstate = this.ocx.get_ViewState(state);
-            return retstate;
+            return this.ocx.get_ViewState(state);
         }
         
         public virtual void set_ViewState(EModelView.EMVViewState state, bool retval)
@@ -1509,8 +1490,7 @@ namespace AxEModelView
             {
                 throw new AxHost.InvalidActiveXStateException("get_ComponentState", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retstate = this.ocx.get_ComponentState(name, state);
-            return retstate;
+            return this.ocx.get_ComponentState(name, state);
         }
         
         public virtual void set_ComponentState(string name, EModelView.EMVComponentState state, bool retval)
@@ -1528,8 +1508,7 @@ namespace AxEModelView
             {
                 throw new AxHost.InvalidActiveXStateException("get_ComponentCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retCount = this.ocx.get_ComponentCount(config);
-            return retCount;
+            return this.ocx.get_ComponentCount(config);
         }
         
         public virtual string get_ComponentName(string config, int index)
@@ -1538,8 +1517,7 @@ namespace AxEModelView
             {
                 throw new AxHost.InvalidActiveXStateException("get_ComponentName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string arrName = this.ocx.get_ComponentName(config, index);
-            return arrName;
+            return this.ocx.get_ComponentName(config, index);
         }
         
         public virtual int get_TooltipID(int index)
@@ -1548,8 +1526,7 @@ namespace AxEModelView
             {
                 throw new AxHost.InvalidActiveXStateException("get_TooltipID", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.get_TooltipID(index);
-            return retVal;
+            return this.ocx.get_TooltipID(index);
         }
         
         public virtual void Print2(bool showDialog, string fileName, bool shaded, bool draftQuality, bool color, EModelView.EMVPrintType scaleToFit)
@@ -1576,8 +1553,7 @@ namespace AxEModelView
             {
                 throw new AxHost.InvalidActiveXStateException("get_MassProperty", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double retVal = ((double)(this.ocx.get_MassProperty(property)));
-            return retVal;
+            return this.ocx.get_MassProperty(property);
         }
         
         public virtual void CloseActiveDoc(string commandString)
@@ -1595,8 +1571,7 @@ namespace AxEModelView
             {
                 throw new AxHost.InvalidActiveXStateException("get_SheetName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retName = this.ocx.get_SheetName(sheetIndex);
-            return retName;
+            return this.ocx.get_SheetName(sheetIndex);
         }
         
         public virtual string get_ConfigurationName(int configurationIndex)
@@ -1605,8 +1580,7 @@ namespace AxEModelView
             {
                 throw new AxHost.InvalidActiveXStateException("get_ConfigurationName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retName = this.ocx.get_ConfigurationName(configurationIndex);
-            return retName;
+            return this.ocx.get_ConfigurationName(configurationIndex);
         }
         
         public virtual void OpenDoc(string fileName, bool isTemp, bool promptToSave, bool readOnly, string commandString)
@@ -1678,8 +1652,7 @@ namespace AxEModelView
             {
                 throw new AxHost.InvalidActiveXStateException("get_EnableFeature", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retstate = this.ocx.get_EnableFeature(feature);
-            return retstate;
+            return this.ocx.get_EnableFeature(feature);
         }
         
         public virtual void set_EnableFeature(EModelView.EMVEnableFeatures feature, bool newVal)
@@ -1733,8 +1706,7 @@ namespace AxEModelView
             {
                 throw new AxHost.InvalidActiveXStateException("CreateTooltip", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int tooltipID = this.ocx.CreateTooltip(tipTitle, tipText, showAtMousePosition, xCoordinate, yCoordinate);
-            return tooltipID;
+            return this.ocx.CreateTooltip(tipTitle, tipText, showAtMousePosition, xCoordinate, yCoordinate);
         }
         
         protected override void CreateSink()
