@@ -1716,7 +1716,7 @@ namespace AxEModelView
                 this.eventMulticaster = new AxEModelViewControlEventMulticaster(this);
                 this.cookie = new AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(EModelView._IEModelViewControlEvents));
             }
-            catch (System.Exception ex)
+            catch (System.Exception)
             {
             }
         }
@@ -1727,7 +1727,7 @@ namespace AxEModelView
             {
                 this.cookie.Disconnect();
             }
-            catch (System.Exception ex)
+            catch (System.Exception)
             {
             }
         }
@@ -1738,7 +1738,7 @@ namespace AxEModelView
             {
                 this.ocx = ((EModelView.IEModelViewControl)(this.GetOcx()));
             }
-            catch (System.Exception ex)
+            catch (System.Exception)
             {
             }
         }
