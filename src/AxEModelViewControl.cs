@@ -16,39 +16,39 @@ namespace AxEModelView
         
         private ConnectionPointCookie cookie;
         
-        private _IEModelViewControlEvents_OnComponentSelectionNotifyEventHandler _IEModelViewControlEvents_OnComponentSelectionNotifyEvent;
+        private _IEModelViewControlEvents_OnComponentSelectionNotifyEventHandler onComponentSelectionNotify;
         
-        private _IEModelViewControlEvents_OnComponentMouseOverNotifyEventHandler _IEModelViewControlEvents_OnComponentMouseOverNotifyEvent;
+        private _IEModelViewControlEvents_OnComponentMouseOverNotifyEventHandler onComponentMouseOverNotify;
         
-        private _IEModelViewControlEvents_OnFinishedLoadingDocumentEventHandler _IEModelViewControlEvents_OnFinishedLoadingDocumentEvent;
+        private _IEModelViewControlEvents_OnFinishedLoadingDocumentEventHandler onFinishedLoadingDocument;
         
-        private System.EventHandler EModelViewControlEvents_OnFinishedSavingDocumentEvent;
+        private System.EventHandler onFinishedSavingDocument;
         
-        private _IEModelViewControlEvents_OnFailedLoadingDocumentEventHandler _IEModelViewControlEvents_OnFailedLoadingDocumentEvent;
+        private _IEModelViewControlEvents_OnFailedLoadingDocumentEventHandler onFailedLoadingDocument;
         
-        private _IEModelViewControlEvents_OnFailedSavingDocumentEventHandler _IEModelViewControlEvents_OnFailedSavingDocumentEvent;
+        private _IEModelViewControlEvents_OnFailedSavingDocumentEventHandler onFailedSavingDocument;
         
-        private _IEModelViewControlEvents_OnFinishedPrintingDocumentEventHandler _IEModelViewControlEvents_OnFinishedPrintingDocumentEvent;
+        private _IEModelViewControlEvents_OnFinishedPrintingDocumentEventHandler onFinishedPrintingDocument;
         
-        private _IEModelViewControlEvents_OnFailedPrintingDocumentEventHandler _IEModelViewControlEvents_OnFailedPrintingDocumentEvent;
+        private _IEModelViewControlEvents_OnFailedPrintingDocumentEventHandler onFailedPrintingDocument;
         
-        private System.EventHandler EModelViewControlEvents_OnAnimationsChangedEvent;
+        private System.EventHandler onAnimationsChanged;
         
-        private _IEModelViewControlEvents_OnComponentSelectionNotify2EventHandler _IEModelViewControlEvents_OnComponentSelectionNotify2Event;
+        private _IEModelViewControlEvents_OnComponentSelectionNotify2EventHandler onComponentSelectionNotify2;
         
-        private _IEModelViewControlEvents_OnComponentMouseOverNotify2EventHandler _IEModelViewControlEvents_OnComponentMouseOverNotify2Event;
+        private _IEModelViewControlEvents_OnComponentMouseOverNotify2EventHandler onComponentMouseOverNotify2;
         
-        private System.EventHandler EModelViewControlEvents_OnStartedAnimationEvent;
+        private System.EventHandler onStartedAnimation;
         
-        private System.EventHandler EModelViewControlEvents_OnFinishedAnimationEvent;
+        private System.EventHandler onFinishedAnimation;
         
-        private System.EventHandler EModelViewControlEvents_OnCameraChangeFinishedEvent;
+        private System.EventHandler onCameraChangeFinished;
         
-        private _IEModelViewControlEvents_OnNamedViewEventHandler _IEModelViewControlEvents_OnNamedViewEvent;
+        private _IEModelViewControlEvents_OnNamedViewEventHandler onNamedView;
         
-        private System.EventHandler EModelViewControlEvents_OnPrevNextPlayStartEvent;
+        private System.EventHandler onPrevNextPlayStart;
         
-        private System.EventHandler EModelViewControlEvents_OnPrevNextPlayStopEvent;
+        private System.EventHandler onPrevNextPlayStop;
         
         public AxEModelViewControl() : 
                 base("38ea7638-39d0-44f8-aa3d-e64505b2e6e0")
@@ -792,12 +792,12 @@ namespace AxEModelView
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this._IEModelViewControlEvents_OnComponentSelectionNotifyEvent = ((_IEModelViewControlEvents_OnComponentSelectionNotifyEventHandler)(System.Delegate.Combine(this._IEModelViewControlEvents_OnComponentSelectionNotifyEvent, value)));
+                this.onComponentSelectionNotify = ((_IEModelViewControlEvents_OnComponentSelectionNotifyEventHandler)(System.Delegate.Combine(this.onComponentSelectionNotify, value)));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this._IEModelViewControlEvents_OnComponentSelectionNotifyEvent = ((_IEModelViewControlEvents_OnComponentSelectionNotifyEventHandler)(System.Delegate.Remove(this._IEModelViewControlEvents_OnComponentSelectionNotifyEvent, value)));
+                this.onComponentSelectionNotify = ((_IEModelViewControlEvents_OnComponentSelectionNotifyEventHandler)(System.Delegate.Remove(this.onComponentSelectionNotify, value)));
             }
         }
         
@@ -806,12 +806,12 @@ namespace AxEModelView
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this._IEModelViewControlEvents_OnComponentMouseOverNotifyEvent = ((_IEModelViewControlEvents_OnComponentMouseOverNotifyEventHandler)(System.Delegate.Combine(this._IEModelViewControlEvents_OnComponentMouseOverNotifyEvent, value)));
+                this.onComponentMouseOverNotify = ((_IEModelViewControlEvents_OnComponentMouseOverNotifyEventHandler)(System.Delegate.Combine(this.onComponentMouseOverNotify, value)));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this._IEModelViewControlEvents_OnComponentMouseOverNotifyEvent = ((_IEModelViewControlEvents_OnComponentMouseOverNotifyEventHandler)(System.Delegate.Remove(this._IEModelViewControlEvents_OnComponentMouseOverNotifyEvent, value)));
+                this.onComponentMouseOverNotify = ((_IEModelViewControlEvents_OnComponentMouseOverNotifyEventHandler)(System.Delegate.Remove(this.onComponentMouseOverNotify, value)));
             }
         }
         
@@ -820,12 +820,12 @@ namespace AxEModelView
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this._IEModelViewControlEvents_OnFinishedLoadingDocumentEvent = ((_IEModelViewControlEvents_OnFinishedLoadingDocumentEventHandler)(System.Delegate.Combine(this._IEModelViewControlEvents_OnFinishedLoadingDocumentEvent, value)));
+                this.onFinishedLoadingDocument = ((_IEModelViewControlEvents_OnFinishedLoadingDocumentEventHandler)(System.Delegate.Combine(this.onFinishedLoadingDocument, value)));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this._IEModelViewControlEvents_OnFinishedLoadingDocumentEvent = ((_IEModelViewControlEvents_OnFinishedLoadingDocumentEventHandler)(System.Delegate.Remove(this._IEModelViewControlEvents_OnFinishedLoadingDocumentEvent, value)));
+                this.onFinishedLoadingDocument = ((_IEModelViewControlEvents_OnFinishedLoadingDocumentEventHandler)(System.Delegate.Remove(this.onFinishedLoadingDocument, value)));
             }
         }
         
@@ -834,12 +834,12 @@ namespace AxEModelView
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.EModelViewControlEvents_OnFinishedSavingDocumentEvent = ((System.EventHandler)(System.Delegate.Combine(this.EModelViewControlEvents_OnFinishedSavingDocumentEvent, value)));
+                this.onFinishedSavingDocument = ((System.EventHandler)(System.Delegate.Combine(this.onFinishedSavingDocument, value)));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.EModelViewControlEvents_OnFinishedSavingDocumentEvent = ((System.EventHandler)(System.Delegate.Remove(this.EModelViewControlEvents_OnFinishedSavingDocumentEvent, value)));
+                this.onFinishedSavingDocument = ((System.EventHandler)(System.Delegate.Remove(this.onFinishedSavingDocument, value)));
             }
         }
         
@@ -848,12 +848,12 @@ namespace AxEModelView
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this._IEModelViewControlEvents_OnFailedLoadingDocumentEvent = ((_IEModelViewControlEvents_OnFailedLoadingDocumentEventHandler)(System.Delegate.Combine(this._IEModelViewControlEvents_OnFailedLoadingDocumentEvent, value)));
+                this.onFailedLoadingDocument = ((_IEModelViewControlEvents_OnFailedLoadingDocumentEventHandler)(System.Delegate.Combine(this.onFailedLoadingDocument, value)));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this._IEModelViewControlEvents_OnFailedLoadingDocumentEvent = ((_IEModelViewControlEvents_OnFailedLoadingDocumentEventHandler)(System.Delegate.Remove(this._IEModelViewControlEvents_OnFailedLoadingDocumentEvent, value)));
+                this.onFailedLoadingDocument = ((_IEModelViewControlEvents_OnFailedLoadingDocumentEventHandler)(System.Delegate.Remove(this.onFailedLoadingDocument, value)));
             }
         }
         
@@ -862,12 +862,12 @@ namespace AxEModelView
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this._IEModelViewControlEvents_OnFailedSavingDocumentEvent = ((_IEModelViewControlEvents_OnFailedSavingDocumentEventHandler)(System.Delegate.Combine(this._IEModelViewControlEvents_OnFailedSavingDocumentEvent, value)));
+                this.onFailedSavingDocument = ((_IEModelViewControlEvents_OnFailedSavingDocumentEventHandler)(System.Delegate.Combine(this.onFailedSavingDocument, value)));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this._IEModelViewControlEvents_OnFailedSavingDocumentEvent = ((_IEModelViewControlEvents_OnFailedSavingDocumentEventHandler)(System.Delegate.Remove(this._IEModelViewControlEvents_OnFailedSavingDocumentEvent, value)));
+                this.onFailedSavingDocument = ((_IEModelViewControlEvents_OnFailedSavingDocumentEventHandler)(System.Delegate.Remove(this.onFailedSavingDocument, value)));
             }
         }
         
@@ -876,12 +876,12 @@ namespace AxEModelView
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this._IEModelViewControlEvents_OnFinishedPrintingDocumentEvent = ((_IEModelViewControlEvents_OnFinishedPrintingDocumentEventHandler)(System.Delegate.Combine(this._IEModelViewControlEvents_OnFinishedPrintingDocumentEvent, value)));
+                this.onFinishedPrintingDocument = ((_IEModelViewControlEvents_OnFinishedPrintingDocumentEventHandler)(System.Delegate.Combine(this.onFinishedPrintingDocument, value)));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this._IEModelViewControlEvents_OnFinishedPrintingDocumentEvent = ((_IEModelViewControlEvents_OnFinishedPrintingDocumentEventHandler)(System.Delegate.Remove(this._IEModelViewControlEvents_OnFinishedPrintingDocumentEvent, value)));
+                this.onFinishedPrintingDocument = ((_IEModelViewControlEvents_OnFinishedPrintingDocumentEventHandler)(System.Delegate.Remove(this.onFinishedPrintingDocument, value)));
             }
         }
         
@@ -890,12 +890,12 @@ namespace AxEModelView
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this._IEModelViewControlEvents_OnFailedPrintingDocumentEvent = ((_IEModelViewControlEvents_OnFailedPrintingDocumentEventHandler)(System.Delegate.Combine(this._IEModelViewControlEvents_OnFailedPrintingDocumentEvent, value)));
+                this.onFailedPrintingDocument = ((_IEModelViewControlEvents_OnFailedPrintingDocumentEventHandler)(System.Delegate.Combine(this.onFailedPrintingDocument, value)));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this._IEModelViewControlEvents_OnFailedPrintingDocumentEvent = ((_IEModelViewControlEvents_OnFailedPrintingDocumentEventHandler)(System.Delegate.Remove(this._IEModelViewControlEvents_OnFailedPrintingDocumentEvent, value)));
+                this.onFailedPrintingDocument = ((_IEModelViewControlEvents_OnFailedPrintingDocumentEventHandler)(System.Delegate.Remove(this.onFailedPrintingDocument, value)));
             }
         }
         
@@ -904,12 +904,12 @@ namespace AxEModelView
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.EModelViewControlEvents_OnAnimationsChangedEvent = ((System.EventHandler)(System.Delegate.Combine(this.EModelViewControlEvents_OnAnimationsChangedEvent, value)));
+                this.onAnimationsChanged = ((System.EventHandler)(System.Delegate.Combine(this.onAnimationsChanged, value)));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.EModelViewControlEvents_OnAnimationsChangedEvent = ((System.EventHandler)(System.Delegate.Remove(this.EModelViewControlEvents_OnAnimationsChangedEvent, value)));
+                this.onAnimationsChanged = ((System.EventHandler)(System.Delegate.Remove(this.onAnimationsChanged, value)));
             }
         }
         
@@ -918,12 +918,12 @@ namespace AxEModelView
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this._IEModelViewControlEvents_OnComponentSelectionNotify2Event = ((_IEModelViewControlEvents_OnComponentSelectionNotify2EventHandler)(System.Delegate.Combine(this._IEModelViewControlEvents_OnComponentSelectionNotify2Event, value)));
+                this.onComponentSelectionNotify2 = ((_IEModelViewControlEvents_OnComponentSelectionNotify2EventHandler)(System.Delegate.Combine(this.onComponentSelectionNotify2, value)));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this._IEModelViewControlEvents_OnComponentSelectionNotify2Event = ((_IEModelViewControlEvents_OnComponentSelectionNotify2EventHandler)(System.Delegate.Remove(this._IEModelViewControlEvents_OnComponentSelectionNotify2Event, value)));
+                this.onComponentSelectionNotify2 = ((_IEModelViewControlEvents_OnComponentSelectionNotify2EventHandler)(System.Delegate.Remove(this.onComponentSelectionNotify2, value)));
             }
         }
         
@@ -932,12 +932,12 @@ namespace AxEModelView
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this._IEModelViewControlEvents_OnComponentMouseOverNotify2Event = ((_IEModelViewControlEvents_OnComponentMouseOverNotify2EventHandler)(System.Delegate.Combine(this._IEModelViewControlEvents_OnComponentMouseOverNotify2Event, value)));
+                this.onComponentMouseOverNotify2 = ((_IEModelViewControlEvents_OnComponentMouseOverNotify2EventHandler)(System.Delegate.Combine(this.onComponentMouseOverNotify2, value)));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this._IEModelViewControlEvents_OnComponentMouseOverNotify2Event = ((_IEModelViewControlEvents_OnComponentMouseOverNotify2EventHandler)(System.Delegate.Remove(this._IEModelViewControlEvents_OnComponentMouseOverNotify2Event, value)));
+                this.onComponentMouseOverNotify2 = ((_IEModelViewControlEvents_OnComponentMouseOverNotify2EventHandler)(System.Delegate.Remove(this.onComponentMouseOverNotify2, value)));
             }
         }
         
@@ -946,12 +946,12 @@ namespace AxEModelView
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.EModelViewControlEvents_OnStartedAnimationEvent = ((System.EventHandler)(System.Delegate.Combine(this.EModelViewControlEvents_OnStartedAnimationEvent, value)));
+                this.onStartedAnimation = ((System.EventHandler)(System.Delegate.Combine(this.onStartedAnimation, value)));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.EModelViewControlEvents_OnStartedAnimationEvent = ((System.EventHandler)(System.Delegate.Remove(this.EModelViewControlEvents_OnStartedAnimationEvent, value)));
+                this.onStartedAnimation = ((System.EventHandler)(System.Delegate.Remove(this.onStartedAnimation, value)));
             }
         }
         
@@ -960,12 +960,12 @@ namespace AxEModelView
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.EModelViewControlEvents_OnFinishedAnimationEvent = ((System.EventHandler)(System.Delegate.Combine(this.EModelViewControlEvents_OnFinishedAnimationEvent, value)));
+                this.onFinishedAnimation = ((System.EventHandler)(System.Delegate.Combine(this.onFinishedAnimation, value)));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.EModelViewControlEvents_OnFinishedAnimationEvent = ((System.EventHandler)(System.Delegate.Remove(this.EModelViewControlEvents_OnFinishedAnimationEvent, value)));
+                this.onFinishedAnimation = ((System.EventHandler)(System.Delegate.Remove(this.onFinishedAnimation, value)));
             }
         }
         
@@ -974,12 +974,12 @@ namespace AxEModelView
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.EModelViewControlEvents_OnCameraChangeFinishedEvent = ((System.EventHandler)(System.Delegate.Combine(this.EModelViewControlEvents_OnCameraChangeFinishedEvent, value)));
+                this.onCameraChangeFinished = ((System.EventHandler)(System.Delegate.Combine(this.onCameraChangeFinished, value)));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.EModelViewControlEvents_OnCameraChangeFinishedEvent = ((System.EventHandler)(System.Delegate.Remove(this.EModelViewControlEvents_OnCameraChangeFinishedEvent, value)));
+                this.onCameraChangeFinished = ((System.EventHandler)(System.Delegate.Remove(this.onCameraChangeFinished, value)));
             }
         }
         
@@ -988,12 +988,12 @@ namespace AxEModelView
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this._IEModelViewControlEvents_OnNamedViewEvent = ((_IEModelViewControlEvents_OnNamedViewEventHandler)(System.Delegate.Combine(this._IEModelViewControlEvents_OnNamedViewEvent, value)));
+                this.onNamedView = ((_IEModelViewControlEvents_OnNamedViewEventHandler)(System.Delegate.Combine(this.onNamedView, value)));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this._IEModelViewControlEvents_OnNamedViewEvent = ((_IEModelViewControlEvents_OnNamedViewEventHandler)(System.Delegate.Remove(this._IEModelViewControlEvents_OnNamedViewEvent, value)));
+                this.onNamedView = ((_IEModelViewControlEvents_OnNamedViewEventHandler)(System.Delegate.Remove(this.onNamedView, value)));
             }
         }
         
@@ -1002,12 +1002,12 @@ namespace AxEModelView
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.EModelViewControlEvents_OnPrevNextPlayStartEvent = ((System.EventHandler)(System.Delegate.Combine(this.EModelViewControlEvents_OnPrevNextPlayStartEvent, value)));
+                this.onPrevNextPlayStart = ((System.EventHandler)(System.Delegate.Combine(this.onPrevNextPlayStart, value)));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.EModelViewControlEvents_OnPrevNextPlayStartEvent = ((System.EventHandler)(System.Delegate.Remove(this.EModelViewControlEvents_OnPrevNextPlayStartEvent, value)));
+                this.onPrevNextPlayStart = ((System.EventHandler)(System.Delegate.Remove(this.onPrevNextPlayStart, value)));
             }
         }
         
@@ -1016,12 +1016,12 @@ namespace AxEModelView
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.EModelViewControlEvents_OnPrevNextPlayStopEvent = ((System.EventHandler)(System.Delegate.Combine(this.EModelViewControlEvents_OnPrevNextPlayStopEvent, value)));
+                this.onPrevNextPlayStop = ((System.EventHandler)(System.Delegate.Combine(this.onPrevNextPlayStop, value)));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.EModelViewControlEvents_OnPrevNextPlayStopEvent = ((System.EventHandler)(System.Delegate.Remove(this.EModelViewControlEvents_OnPrevNextPlayStopEvent, value)));
+                this.onPrevNextPlayStop = ((System.EventHandler)(System.Delegate.Remove(this.onPrevNextPlayStop, value)));
             }
         }
         
@@ -1745,137 +1745,137 @@ namespace AxEModelView
         
         internal void RaiseOnOnComponentSelectionNotify(object sender, _IEModelViewControlEvents_OnComponentSelectionNotifyEvent e)
         {
-            if ((this._IEModelViewControlEvents_OnComponentSelectionNotifyEvent != null))
+            if ((this.onComponentSelectionNotify != null))
             {
-                this._IEModelViewControlEvents_OnComponentSelectionNotifyEvent(sender, e);
+                this.onComponentSelectionNotify(sender, e);
             }
         }
         
         internal void RaiseOnOnComponentMouseOverNotify(object sender, _IEModelViewControlEvents_OnComponentMouseOverNotifyEvent e)
         {
-            if ((this._IEModelViewControlEvents_OnComponentMouseOverNotifyEvent != null))
+            if ((this.onComponentMouseOverNotify != null))
             {
-                this._IEModelViewControlEvents_OnComponentMouseOverNotifyEvent(sender, e);
+                this.onComponentMouseOverNotify(sender, e);
             }
         }
         
         internal void RaiseOnOnFinishedLoadingDocument(object sender, _IEModelViewControlEvents_OnFinishedLoadingDocumentEvent e)
         {
-            if ((this._IEModelViewControlEvents_OnFinishedLoadingDocumentEvent != null))
+            if ((this.onFinishedLoadingDocument != null))
             {
-                this._IEModelViewControlEvents_OnFinishedLoadingDocumentEvent(sender, e);
+                this.onFinishedLoadingDocument(sender, e);
             }
         }
         
         internal void RaiseOnOnFinishedSavingDocument(object sender, System.EventArgs e)
         {
-            if ((this.EModelViewControlEvents_OnFinishedSavingDocumentEvent != null))
+            if ((this.onFinishedSavingDocument != null))
             {
-                this.EModelViewControlEvents_OnFinishedSavingDocumentEvent(sender, e);
+                this.onFinishedSavingDocument(sender, e);
             }
         }
         
         internal void RaiseOnOnFailedLoadingDocument(object sender, _IEModelViewControlEvents_OnFailedLoadingDocumentEvent e)
         {
-            if ((this._IEModelViewControlEvents_OnFailedLoadingDocumentEvent != null))
+            if ((this.onFailedLoadingDocument != null))
             {
-                this._IEModelViewControlEvents_OnFailedLoadingDocumentEvent(sender, e);
+                this.onFailedLoadingDocument(sender, e);
             }
         }
         
         internal void RaiseOnOnFailedSavingDocument(object sender, _IEModelViewControlEvents_OnFailedSavingDocumentEvent e)
         {
-            if ((this._IEModelViewControlEvents_OnFailedSavingDocumentEvent != null))
+            if ((this.onFailedSavingDocument != null))
             {
-                this._IEModelViewControlEvents_OnFailedSavingDocumentEvent(sender, e);
+                this.onFailedSavingDocument(sender, e);
             }
         }
         
         internal void RaiseOnOnFinishedPrintingDocument(object sender, _IEModelViewControlEvents_OnFinishedPrintingDocumentEvent e)
         {
-            if ((this._IEModelViewControlEvents_OnFinishedPrintingDocumentEvent != null))
+            if ((this.onFinishedPrintingDocument != null))
             {
-                this._IEModelViewControlEvents_OnFinishedPrintingDocumentEvent(sender, e);
+                this.onFinishedPrintingDocument(sender, e);
             }
         }
         
         internal void RaiseOnOnFailedPrintingDocument(object sender, _IEModelViewControlEvents_OnFailedPrintingDocumentEvent e)
         {
-            if ((this._IEModelViewControlEvents_OnFailedPrintingDocumentEvent != null))
+            if ((this.onFailedPrintingDocument != null))
             {
-                this._IEModelViewControlEvents_OnFailedPrintingDocumentEvent(sender, e);
+                this.onFailedPrintingDocument(sender, e);
             }
         }
         
         internal void RaiseOnOnAnimationsChanged(object sender, System.EventArgs e)
         {
-            if ((this.EModelViewControlEvents_OnAnimationsChangedEvent != null))
+            if ((this.onAnimationsChanged != null))
             {
-                this.EModelViewControlEvents_OnAnimationsChangedEvent(sender, e);
+                this.onAnimationsChanged(sender, e);
             }
         }
         
         internal void RaiseOnOnComponentSelectionNotify2(object sender, _IEModelViewControlEvents_OnComponentSelectionNotify2Event e)
         {
-            if ((this._IEModelViewControlEvents_OnComponentSelectionNotify2Event != null))
+            if ((this.onComponentSelectionNotify2 != null))
             {
-                this._IEModelViewControlEvents_OnComponentSelectionNotify2Event(sender, e);
+                this.onComponentSelectionNotify2(sender, e);
             }
         }
         
         internal void RaiseOnOnComponentMouseOverNotify2(object sender, _IEModelViewControlEvents_OnComponentMouseOverNotify2Event e)
         {
-            if ((this._IEModelViewControlEvents_OnComponentMouseOverNotify2Event != null))
+            if ((this.onComponentMouseOverNotify2 != null))
             {
-                this._IEModelViewControlEvents_OnComponentMouseOverNotify2Event(sender, e);
+                this.onComponentMouseOverNotify2(sender, e);
             }
         }
         
         internal void RaiseOnOnStartedAnimation(object sender, System.EventArgs e)
         {
-            if ((this.EModelViewControlEvents_OnStartedAnimationEvent != null))
+            if ((this.onStartedAnimation != null))
             {
-                this.EModelViewControlEvents_OnStartedAnimationEvent(sender, e);
+                this.onStartedAnimation(sender, e);
             }
         }
         
         internal void RaiseOnOnFinishedAnimation(object sender, System.EventArgs e)
         {
-            if ((this.EModelViewControlEvents_OnFinishedAnimationEvent != null))
+            if ((this.onFinishedAnimation != null))
             {
-                this.EModelViewControlEvents_OnFinishedAnimationEvent(sender, e);
+                this.onFinishedAnimation(sender, e);
             }
         }
         
         internal void RaiseOnOnCameraChangeFinished(object sender, System.EventArgs e)
         {
-            if ((this.EModelViewControlEvents_OnCameraChangeFinishedEvent != null))
+            if ((this.onCameraChangeFinished != null))
             {
-                this.EModelViewControlEvents_OnCameraChangeFinishedEvent(sender, e);
+                this.onCameraChangeFinished(sender, e);
             }
         }
         
         internal void RaiseOnOnNamedView(object sender, _IEModelViewControlEvents_OnNamedViewEvent e)
         {
-            if ((this._IEModelViewControlEvents_OnNamedViewEvent != null))
+            if ((this.onNamedView != null))
             {
-                this._IEModelViewControlEvents_OnNamedViewEvent(sender, e);
+                this.onNamedView(sender, e);
             }
         }
         
         internal void RaiseOnOnPrevNextPlayStart(object sender, System.EventArgs e)
         {
-            if ((this.EModelViewControlEvents_OnPrevNextPlayStartEvent != null))
+            if ((this.onPrevNextPlayStart != null))
             {
-                this.EModelViewControlEvents_OnPrevNextPlayStartEvent(sender, e);
+                this.onPrevNextPlayStart(sender, e);
             }
         }
         
         internal void RaiseOnOnPrevNextPlayStop(object sender, System.EventArgs e)
         {
-            if ((this.EModelViewControlEvents_OnPrevNextPlayStopEvent != null))
+            if ((this.onPrevNextPlayStop != null))
             {
-                this.EModelViewControlEvents_OnPrevNextPlayStopEvent(sender, e);
+                this.onPrevNextPlayStop(sender, e);
             }
         }
     }
