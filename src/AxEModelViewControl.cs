@@ -1475,13 +1475,13 @@ namespace AxEModelView
             return this.ocx.get_ViewState(state);
         }
         
-        public virtual void set_ViewState(EModelView.EMVViewState state, bool retval)
+        public virtual void set_ViewState(EModelView.EMVViewState state, bool newVal)
         {
             if ((this.ocx == null))
             {
                 throw new AxHost.InvalidActiveXStateException("set_ViewState", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            this.ocx.set_ViewState(state, retval);
+            this.ocx.set_ViewState(state, newVal);
         }
         
         public virtual bool get_ComponentState(string name, EModelView.EMVComponentState state)
@@ -1493,13 +1493,13 @@ namespace AxEModelView
             return this.ocx.get_ComponentState(name, state);
         }
         
-        public virtual void set_ComponentState(string name, EModelView.EMVComponentState state, bool retval)
+        public virtual void set_ComponentState(string name, EModelView.EMVComponentState state, bool newVal)
         {
             if ((this.ocx == null))
             {
                 throw new AxHost.InvalidActiveXStateException("set_ComponentState", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            this.ocx.set_ComponentState(name, state, retval);
+            this.ocx.set_ComponentState(name, state, newVal);
         }
         
         public virtual int get_ComponentCount(string config)

@@ -99,9 +99,9 @@ namespace EModelView
         void set_TipYCoordinate(int tooltipID, int yCoordinate);
         int get_TipYCoordinate(int tooltipID);
         bool get_ViewState(EMVViewState state);
-        void set_ViewState(EMVViewState state, bool retval);
+        void set_ViewState(EMVViewState state, bool newVal);
         bool get_ComponentState(string name, EMVComponentState state);
-        void set_ComponentState(string name, EMVComponentState state, bool retval);
+        void set_ComponentState(string name, EMVComponentState state, bool newVal);
         int get_ComponentCount(string config);
         string get_ComponentName(string config, int index);
         int get_TooltipID(int index);

@@ -198,11 +198,11 @@ namespace EModelView
             return this.Named(name).Any(c => HasBits(State(c), (int)state));
         }
 
-        public void set_ComponentState(string name, EMVComponentState state, bool retval)
+        public void set_ComponentState(string name, EMVComponentState state, bool newVal)
         {
             foreach (var component in this.Named(name))
             {
-                component.SetAttributeValue("state", WithBits(State(component), (int)state, retval));
+                component.SetAttributeValue("state", WithBits(State(component), (int)state, newVal));
             }
         }
 
@@ -443,9 +443,9 @@ namespace EModelView
             return HasBits(this.viewState, (int)state);
         }
 
-        public void set_ViewState(EMVViewState state, bool retval)
+        public void set_ViewState(EMVViewState state, bool newVal)
         {
-            this.viewState = WithBits(this.viewState, (int)state, retval);
+            this.viewState = WithBits(this.viewState, (int)state, newVal);
         }
 
         public string CameraProjection { get; set; } = "Orthographic";
