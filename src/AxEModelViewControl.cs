@@ -2065,104 +2065,87 @@ namespace AxEModelView
         
         public virtual void OnComponentSelectionNotify(string componentName, int xCoordinate, int yCoordinate)
         {
-            _IEModelViewControlEvents_OnComponentSelectionNotifyEvent onComponentSelectionNotifyEvent = new _IEModelViewControlEvents_OnComponentSelectionNotifyEvent(componentName, xCoordinate, yCoordinate);
-            this.parent.RaiseOnOnComponentSelectionNotify(this.parent, onComponentSelectionNotifyEvent);
+            this.parent.RaiseOnOnComponentSelectionNotify(this.parent, new _IEModelViewControlEvents_OnComponentSelectionNotifyEvent(componentName, xCoordinate, yCoordinate));
         }
         
         public virtual void OnComponentMouseOverNotify(string componentName, int xCoordinate, int yCoordinate)
         {
-            _IEModelViewControlEvents_OnComponentMouseOverNotifyEvent onComponentMouseOverNotifyEvent = new _IEModelViewControlEvents_OnComponentMouseOverNotifyEvent(componentName, xCoordinate, yCoordinate);
-            this.parent.RaiseOnOnComponentMouseOverNotify(this.parent, onComponentMouseOverNotifyEvent);
+            this.parent.RaiseOnOnComponentMouseOverNotify(this.parent, new _IEModelViewControlEvents_OnComponentMouseOverNotifyEvent(componentName, xCoordinate, yCoordinate));
         }
         
         public virtual void OnFinishedLoadingDocument(string fileName)
         {
-            _IEModelViewControlEvents_OnFinishedLoadingDocumentEvent onFinishedLoadingDocumentEvent = new _IEModelViewControlEvents_OnFinishedLoadingDocumentEvent(fileName);
-            this.parent.RaiseOnOnFinishedLoadingDocument(this.parent, onFinishedLoadingDocumentEvent);
+            this.parent.RaiseOnOnFinishedLoadingDocument(this.parent, new _IEModelViewControlEvents_OnFinishedLoadingDocumentEvent(fileName));
         }
         
         public virtual void OnFinishedSavingDocument()
         {
-            System.EventArgs onFinishedSavingDocumentEvent = new System.EventArgs();
-            this.parent.RaiseOnOnFinishedSavingDocument(this.parent, onFinishedSavingDocumentEvent);
+            this.parent.RaiseOnOnFinishedSavingDocument(this.parent, new System.EventArgs());
         }
         
         public virtual void OnFailedLoadingDocument(string fileName, int errorCode, string errorString)
         {
-            _IEModelViewControlEvents_OnFailedLoadingDocumentEvent onFailedLoadingDocumentEvent = new _IEModelViewControlEvents_OnFailedLoadingDocumentEvent(fileName, errorCode, errorString);
-            this.parent.RaiseOnOnFailedLoadingDocument(this.parent, onFailedLoadingDocumentEvent);
+            this.parent.RaiseOnOnFailedLoadingDocument(this.parent, new _IEModelViewControlEvents_OnFailedLoadingDocumentEvent(fileName, errorCode, errorString));
         }
         
         public virtual void OnFailedSavingDocument(string fileName, int errorCode, string errorString)
         {
-            _IEModelViewControlEvents_OnFailedSavingDocumentEvent onFailedSavingDocumentEvent = new _IEModelViewControlEvents_OnFailedSavingDocumentEvent(fileName, errorCode, errorString);
-            this.parent.RaiseOnOnFailedSavingDocument(this.parent, onFailedSavingDocumentEvent);
+            this.parent.RaiseOnOnFailedSavingDocument(this.parent, new _IEModelViewControlEvents_OnFailedSavingDocumentEvent(fileName, errorCode, errorString));
         }
         
         public virtual void OnFinishedPrintingDocument(string printJobName)
         {
-            _IEModelViewControlEvents_OnFinishedPrintingDocumentEvent onFinishedPrintingDocumentEvent = new _IEModelViewControlEvents_OnFinishedPrintingDocumentEvent(printJobName);
-            this.parent.RaiseOnOnFinishedPrintingDocument(this.parent, onFinishedPrintingDocumentEvent);
+            this.parent.RaiseOnOnFinishedPrintingDocument(this.parent, new _IEModelViewControlEvents_OnFinishedPrintingDocumentEvent(printJobName));
         }
         
         public virtual void OnFailedPrintingDocument(string printJobName)
         {
-            _IEModelViewControlEvents_OnFailedPrintingDocumentEvent onFailedPrintingDocumentEvent = new _IEModelViewControlEvents_OnFailedPrintingDocumentEvent(printJobName);
-            this.parent.RaiseOnOnFailedPrintingDocument(this.parent, onFailedPrintingDocumentEvent);
+            this.parent.RaiseOnOnFailedPrintingDocument(this.parent, new _IEModelViewControlEvents_OnFailedPrintingDocumentEvent(printJobName));
         }
         
         public virtual void OnAnimationsChanged()
         {
-            System.EventArgs onAnimationsChangedEvent = new System.EventArgs();
-            this.parent.RaiseOnOnAnimationsChanged(this.parent, onAnimationsChangedEvent);
+            this.parent.RaiseOnOnAnimationsChanged(this.parent, new System.EventArgs());
         }
         
         public virtual void OnComponentSelectionNotify2(string componentName, string componentConfigName, int xCoordinate, int yCoordinate)
         {
-            _IEModelViewControlEvents_OnComponentSelectionNotify2Event onComponentSelectionNotify2Event = new _IEModelViewControlEvents_OnComponentSelectionNotify2Event(componentName, componentConfigName, xCoordinate, yCoordinate);
-            this.parent.RaiseOnOnComponentSelectionNotify2(this.parent, onComponentSelectionNotify2Event);
+            this.parent.RaiseOnOnComponentSelectionNotify2(this.parent, new _IEModelViewControlEvents_OnComponentSelectionNotify2Event(componentName, componentConfigName, xCoordinate, yCoordinate));
         }
         
         public virtual void OnComponentMouseOverNotify2(string componentName, string componentConfigName, int xCoordinate, int yCoordinate)
         {
-            _IEModelViewControlEvents_OnComponentMouseOverNotify2Event onComponentMouseOverNotify2Event = new _IEModelViewControlEvents_OnComponentMouseOverNotify2Event(componentName, componentConfigName, xCoordinate, yCoordinate);
-            this.parent.RaiseOnOnComponentMouseOverNotify2(this.parent, onComponentMouseOverNotify2Event);
+            this.parent.RaiseOnOnComponentMouseOverNotify2(this.parent, new _IEModelViewControlEvents_OnComponentMouseOverNotify2Event(componentName, componentConfigName, xCoordinate, yCoordinate));
         }
         
         public virtual void OnStartedAnimation()
         {
-            System.EventArgs onStartedAnimationEvent = new System.EventArgs();
-            this.parent.RaiseOnOnStartedAnimation(this.parent, onStartedAnimationEvent);
+            this.parent.RaiseOnOnStartedAnimation(this.parent, new System.EventArgs());
         }
         
         public virtual void OnFinishedAnimation()
         {
-            System.EventArgs onFinishedAnimationEvent = new System.EventArgs();
-            this.parent.RaiseOnOnFinishedAnimation(this.parent, onFinishedAnimationEvent);
+            this.parent.RaiseOnOnFinishedAnimation(this.parent, new System.EventArgs());
         }
         
         public virtual void OnCameraChangeFinished()
         {
-            System.EventArgs onCameraChangeFinishedEvent = new System.EventArgs();
-            this.parent.RaiseOnOnCameraChangeFinished(this.parent, onCameraChangeFinishedEvent);
+            this.parent.RaiseOnOnCameraChangeFinished(this.parent, new System.EventArgs());
         }
         
         public virtual void OnNamedView(int namedViewId)
         {
-            _IEModelViewControlEvents_OnNamedViewEvent onNamedViewEvent = new _IEModelViewControlEvents_OnNamedViewEvent(namedViewId);
-            this.parent.RaiseOnOnNamedView(this.parent, onNamedViewEvent);
+            this.parent.RaiseOnOnNamedView(this.parent, new _IEModelViewControlEvents_OnNamedViewEvent(namedViewId));
         }
         
         public virtual void OnPrevNextPlayStart()
         {
-            System.EventArgs onPrevNextPlayStartEvent = new System.EventArgs();
-            this.parent.RaiseOnOnPrevNextPlayStart(this.parent, onPrevNextPlayStartEvent);
+            this.parent.RaiseOnOnPrevNextPlayStart(this.parent, new System.EventArgs());
         }
         
         public virtual void OnPrevNextPlayStop()
         {
-            System.EventArgs onPrevNextPlayStopEvent = new System.EventArgs();
-            this.parent.RaiseOnOnPrevNextPlayStop(this.parent, onPrevNextPlayStopEvent);
+            this.parent.RaiseOnOnPrevNextPlayStop(this.parent, new System.EventArgs());
         }
     }
 }
